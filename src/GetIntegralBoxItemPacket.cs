@@ -1,0 +1,18 @@
+using System;
+using ProtoBuf;
+namespace com.teldatia.game.protobuf
+{
+    /// <summary>
+    /// Request with no fields asking for the reward box items.
+    /// </summary>
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetIntegralBoxItemPacket")]
+    public class GetIntegralBoxItemPacket : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Needed for IExtensible.
+        /// </summary>
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+}

@@ -1,0 +1,15 @@
+namespace com.teldatia.game.protobuf
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GetRefreshTime")]
+  public partial class GetRefreshTime : global::ProtoBuf.IExtensible
+  {
+    /// <summary>
+    /// Empty request. Only the message type is sent.
+    /// </summary>
+    public GetRefreshTime() {}
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}
