@@ -9,7 +9,6 @@ namespace com.teldatia.game.protobuf
         /// Holds the response slot for field 17008. Like every slot here it starts null, and a null
         /// slot is not written to the wire.
         /// </summary>
-        private GetListRes _GetListRes;
 
         /// <summary>
         /// The number in ProtoMember is the wire tag that identifies this slot in the encoded
@@ -36,7 +35,6 @@ namespace com.teldatia.game.protobuf
         /// tag and the matching response takes the next even tag, for example 18001 and 18002. New
         /// pairs should follow the same odd/even step so the two sides stay easy to match.
         /// </summary>
-        private GetRefreshTime _GetRefreshTime;
 
         /// <summary>
         /// Tag 18001 is the request side of the refresh-time pair. Its response is 18002 just
@@ -55,7 +53,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetRefreshTimeRes _GetRefreshTimeRes;
 
         /// <summary>
         /// Tag 18002 is the response to 18001. The envelope does not link the two. It only carries
@@ -79,7 +76,6 @@ namespace com.teldatia.game.protobuf
         /// new member must avoid reusing a number already taken anywhere in RootPacket, including
         /// other parts of this partial class.
         /// </summary>
-        private GetExchangeList _GetExchangeList;
 
         /// <summary>
         /// The order of attributes inside the brackets has no effect. Some slots list DefaultValue
@@ -98,7 +94,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetExchangeListRes _GetExchangeListRes;
 
         [ProtoMember(18006, IsRequired = false, Name = "GetExchangeListRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public GetExchangeListRes GetExchangeListRes
@@ -113,7 +108,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private RefreshExchangeList _RefreshExchangeList;
 
         /// <summary>
         /// Tag 18007 is the refresh request for the exchange list. Its response is 18008.
@@ -131,7 +125,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private RefreshExchangeListRes _RefreshExchangeListRes;
 
         [DefaultValue(null), ProtoMember(18008, IsRequired = false, Name = "RefreshExchangeListRes", DataFormat = DataFormat.Default)]
         public RefreshExchangeListRes RefreshExchangeListRes
@@ -146,7 +139,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ExchangeItem _ExchangeItem;
 
         /// <summary>
         /// Tag 18009 carries a single exchange action. Its result comes back in 18010.
@@ -164,7 +156,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ExchangeItemRes _ExchangeItemRes;
 
         [ProtoMember(18010, IsRequired = false, Name = "ExchangeItemRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ExchangeItemRes ExchangeItemRes
@@ -179,7 +170,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private WholeServerCPList _WholeServerCPList;
 
         /// <summary>
         /// The whole-server list request is 18011 and its response is 18012. The Name string must
@@ -199,7 +189,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private WholeServerCPListRes _WholeServerCPListRes;
 
         [ProtoMember(18012, IsRequired = false, Name = "WholeServerCPListRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public WholeServerCPListRes WholeServerCPListRes
@@ -214,7 +203,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetCPRankList _GetCPRankList;
 
         /// <summary>
         /// The rank-list request is 18013 and its response is 18014.
@@ -232,7 +220,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetCPRankListRes _GetCPRankListRes;
 
         [DefaultValue(null), ProtoMember(18014, IsRequired = false, Name = "GetCPRankListRes", DataFormat = DataFormat.Default)]
         public GetCPRankListRes GetCPRankListRes
@@ -247,7 +234,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetAllWholeServerReward _GetAllWholeServerReward;
 
         /// <summary>
         /// The whole-server reward request is 18015 and its response is 18016.
@@ -265,7 +251,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetAllWholeServerRewardRes _GetAllWholeServerRewardRes;
 
         [ProtoMember(18016, IsRequired = false, Name = "GetAllWholeServerRewardRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public GetAllWholeServerRewardRes GetAllWholeServerRewardRes
@@ -284,7 +269,6 @@ namespace com.teldatia.game.protobuf
         /// The goddess group starts a new range at 20001 and keeps the same odd-request,
         /// even-response pattern through 20012.
         /// </summary>
-        private SummonGoddessPacket _SummonGoddessPacket;
 
         /// <summary>
         /// Tag 20001 is the summon request. The matching response slot is 20002.
@@ -302,7 +286,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private SummonGoddessRes _SummonGoddessRes;
 
         [ProtoMember(20002, IsRequired = false, Name = "SummonGoddessRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public SummonGoddessRes SummonGoddessRes
@@ -317,7 +300,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private UpGoddessExpPacket _UpGoddessExpPacket;
 
         /// <summary>
         /// The exp-raise request is 20003 and its response is 20004.
@@ -335,7 +317,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private UpGoddessExpRes _UpGoddessExpRes;
 
         [ProtoMember(20004, IsRequired = false, Name = "UpGoddessExpRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public UpGoddessExpRes UpGoddessExpRes
@@ -350,7 +331,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private UpGoddessMoodPacket _UpGoddessMoodPacket;
 
         /// <summary>
         /// The mood-raise request is 20005 and its response is 20006.
@@ -368,7 +348,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private UpGoddessMoodRes _UpGoddessMoodRes;
 
         [DefaultValue(null), ProtoMember(20006, IsRequired = false, Name = "UpGoddessMoodRes", DataFormat = DataFormat.Default)]
         public UpGoddessMoodRes UpGoddessMoodRes
@@ -383,7 +362,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetGoddessExpPacket _GetGoddessExpPacket;
 
         /// <summary>
         /// The exp-query request is 20007 and its response is 20008.
@@ -401,7 +379,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetGoddessExpRes _GetGoddessExpRes;
 
         [ProtoMember(20008, IsRequired = false, Name = "GetGoddessExpRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public GetGoddessExpRes GetGoddessExpRes
@@ -416,7 +393,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private SyncGoddessWishPacket _SyncGoddessWishPacket;
 
         /// <summary>
         /// The wish-sync request is 20009 and its response is 20010.
@@ -434,7 +410,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private SyncGoddessWishRes _SyncGoddessWishRes;
 
         [DefaultValue(null), ProtoMember(20010, IsRequired = false, Name = "SyncGoddessWishRes", DataFormat = DataFormat.Default)]
         public SyncGoddessWishRes SyncGoddessWishRes
@@ -449,7 +424,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private BuyGoddessWishRewardPacket _BuyGoddessWishRewardPacket;
 
         /// <summary>
         /// The wish-reward purchase is 20011 and its response is 20012.
@@ -467,7 +441,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private BuyGoddessWishRewardRes _BuyGoddessWishRewardRes;
 
         [ProtoMember(20012, IsRequired = false, Name = "BuyGoddessWishRewardRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public BuyGoddessWishRewardRes BuyGoddessWishRewardRes
@@ -488,7 +461,6 @@ namespace com.teldatia.game.protobuf
         /// Converting a tag between hex and decimal form changes nothing, as long as the value
         /// stays the same.
         /// </summary>
-        private CreateAlliancePacket _CreateAlliancePacket;
 
         /// <summary>
         /// 0x5209 = 21001 is the create request. Its response is 0x520A = 21002.
@@ -506,7 +478,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private CreateAllianceRes _CreateAllianceRes;
 
         [ProtoMember(0x520A, IsRequired = false, Name = "CreateAllianceRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public CreateAllianceRes CreateAllianceRes
@@ -521,7 +492,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceListPacket _AllianceListPacket;
 
         /// <summary>
         /// 0x520B = 21003 is the list request. Its response is 0x520C = 21004.
@@ -539,7 +509,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceListRes _AllianceListRes;
 
         [DefaultValue(null), ProtoMember(0x520C, IsRequired = false, Name = "AllianceListRes", DataFormat = DataFormat.Default)]
         public AllianceListRes AllianceListRes
@@ -554,7 +523,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceOperationPacket _AllianceOperationPacket;
 
         /// <summary>
         /// 0x520D = 21005 is the operation request. Its response is 0x520E = 21006.
@@ -572,7 +540,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceOperationRes _AllianceOperationRes;
 
         [ProtoMember(0x520E, IsRequired = false, Name = "AllianceOperationRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceOperationRes AllianceOperationRes
@@ -587,7 +554,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private EnterAlliancePacket _EnterAlliancePacket;
 
         /// <summary>
         /// 0x520F = 21007 is the enter request. Its response is 0x5210 = 21008.
@@ -605,7 +571,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private EnterAllianceRes _EnterAllianceRes;
 
         [ProtoMember(0x5210, IsRequired = false, Name = "EnterAllianceRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public EnterAllianceRes EnterAllianceRes
@@ -620,7 +585,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceHomePacket _AllianceHomePacket;
 
         /// <summary>
         /// 0x5211 = 21009 is the home request. Its response is 0x5212 = 21010.
@@ -638,7 +602,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceHomeRes _AllianceHomeRes;
 
         [ProtoMember(0x5212, IsRequired = false, Name = "AllianceHomeRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceHomeRes AllianceHomeRes
@@ -653,7 +616,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceEditPacket _AllianceEditPacket;
 
         /// <summary>
         /// 0x5213 = 21011 is the edit request. Its response is 0x5214 = 21012.
@@ -671,7 +633,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceEditRes _AllianceEditRes;
 
         [DefaultValue(null), ProtoMember(0x5214, IsRequired = false, Name = "AllianceEditRes", DataFormat = DataFormat.Default)]
         public AllianceEditRes AllianceEditRes
@@ -686,7 +647,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private MemberListPacket _MemberListPacket;
 
         /// <summary>
         /// 0x5215 = 21013 is the member-list request. Its response is 0x5216 = 21014.
@@ -704,7 +664,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private MemberListRes _MemberListRes;
 
         [DefaultValue(null), ProtoMember(0x5216, IsRequired = false, Name = "MemberListRes", DataFormat = DataFormat.Default)]
         public MemberListRes MemberListRes
@@ -719,7 +678,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceLogPacket _AllianceLogPacket;
 
         /// <summary>
         /// 0x5217 = 21015 is the log request. Its response is 0x5218 = 21016.
@@ -737,7 +695,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceLogRes _AllianceLogRes;
 
         [ProtoMember(0x5218, IsRequired = false, Name = "AllianceLogRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceLogRes AllianceLogRes
@@ -752,7 +709,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private DonatePacket _DonatePacket;
 
         /// <summary>
         /// 0x5219 = 21017 is the donation request. Its response is 0x521A = 21018.
@@ -770,7 +726,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private DonateRes _DonateRes;
 
         [ProtoMember(0x521A, IsRequired = false, Name = "DonateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public DonateRes DonateRes
@@ -785,7 +740,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ApplySettingPacket _ApplySettingPacket;
 
         /// <summary>
         /// 0x521B = 21019 is the apply-setting request. Its response is 0x521C = 21020.
@@ -803,7 +757,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ApplySettingRes _ApplySettingRes;
 
         [DefaultValue(null), ProtoMember(0x521C, IsRequired = false, Name = "ApplySettingRes", DataFormat = DataFormat.Default)]
         public ApplySettingRes ApplySettingRes
@@ -818,7 +771,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllRejectPacket _AllRejectPacket;
 
         /// <summary>
         /// 0x521D = 21021 is the reject-all request. Its response is 0x521E = 21022.
@@ -836,7 +788,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllRejectRes _AllRejectRes;
 
         [DefaultValue(null), ProtoMember(0x521E, IsRequired = false, Name = "AllRejectRes", DataFormat = DataFormat.Default)]
         public AllRejectRes AllRejectRes
@@ -851,7 +802,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private MemberEditPacket _MemberEditPacket;
 
         /// <summary>
         /// 0x521F = 21023 is the member-edit request. Its response is 0x5220 = 21024.
@@ -869,7 +819,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private MemberEditRes _MemberEditRes;
 
         [DefaultValue(null), ProtoMember(0x5220, IsRequired = false, Name = "MemberEditRes", DataFormat = DataFormat.Default)]
         public MemberEditRes MemberEditRes
@@ -884,7 +833,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceDataToOtherSysPacket _AllianceDataToOtherSysPacket;
 
         /// <summary>
         /// 0x5221 = 21025 is the request carrying alliance data to other systems. Its response is
@@ -903,7 +851,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceDataToOtherSysRes _AllianceDataToOtherSysRes;
 
         [DefaultValue(null), ProtoMember(0x5222, IsRequired = false, Name = "AllianceDataToOtherSysRes", DataFormat = DataFormat.Default)]
         public AllianceDataToOtherSysRes AllianceDataToOtherSysRes
@@ -924,7 +871,6 @@ namespace com.teldatia.game.protobuf
         /// Renaming the type therefore means changing every reference to it, while encoded packets
         /// stay the same.
         /// </summary>
-        private AlliacneBoxPacket _AlliacneBoxPacket;
 
         /// <summary>
         /// 0x5223 = 21027 pairs with the response at 0x5224 = 21028, which is spelled
@@ -943,7 +889,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AllianceBoxRes _AllianceBoxRes;
 
         [DefaultValue(null), ProtoMember(0x5224, IsRequired = false, Name = "AllianceBoxRes", DataFormat = DataFormat.Default)]
         public AllianceBoxRes AllianceBoxRes
@@ -958,7 +903,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ReceiveBoxPacket _ReceiveBoxPacket;
 
         /// <summary>
         /// 0x5225 = 21029 is the box-receive request. Its response is 0x5226 = 21030.
@@ -976,7 +920,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ReceiveBoxRes _ReceiveBoxRes;
 
         [DefaultValue(null), ProtoMember(0x5226, IsRequired = false, Name = "ReceiveBoxRes", DataFormat = DataFormat.Default)]
         public ReceiveBoxRes ReceiveBoxRes
@@ -991,7 +934,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AlliancePitPacket _AlliancePitPacket;
 
         /// <summary>
         /// 0x5227 = 21031 is the pit request. Its response is 0x5228 = 21032.
@@ -1009,7 +951,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private AlliancePitRes _AlliancePitRes;
 
         [DefaultValue(null), ProtoMember(0x5228, IsRequired = false, Name = "AlliancePitRes", DataFormat = DataFormat.Default)]
         public AlliancePitRes AlliancePitRes
@@ -1024,7 +965,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private PitEditPacket _PitEditPacket;
 
         /// <summary>
         /// 0x5229 = 21033 is the pit-edit request. Its response is 0x522A = 21034.
@@ -1042,7 +982,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private PitEditRes _PitEditRes;
 
         [DefaultValue(null), ProtoMember(0x522A, IsRequired = false, Name = "PitEditRes", DataFormat = DataFormat.Default)]
         public PitEditRes PitEditRes
@@ -1057,7 +996,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private PitInvitePacket _PitInvitePacket;
 
         /// <summary>
         /// 0x522B = 21035 is the pit-invite request. Its response is 0x522C = 21036.
@@ -1075,7 +1013,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private PitInviteRes _PitInviteRes;
 
         [ProtoMember(0x522C, IsRequired = false, Name = "PitInviteRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public PitInviteRes PitInviteRes
@@ -1090,7 +1027,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private SendBoxPacket _SendBoxPacket;
 
         /// <summary>
         /// 0x522D = 21037 is the send-box request. Its response is 0x522E = 21038, the last tag in
@@ -1109,7 +1045,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private SendBoxRes _SendBoxRes;
 
         [DefaultValue(null), ProtoMember(0x522E, IsRequired = false, Name = "SendBoxRes", DataFormat = DataFormat.Default)]
         public SendBoxRes SendBoxRes
@@ -1128,7 +1063,6 @@ namespace com.teldatia.game.protobuf
         /// The world-boss group starts at 0x55F1, which is 22001 in decimal. It keeps the
         /// odd-request, even-response steps up to 0x55FF = 22015.
         /// </summary>
-        private GetWorldBossState _GetWorldBossState;
 
         /// <summary>
         /// 0x55F1 = 22001 is the state request. Its response is 0x55F2 = 22002.
@@ -1146,7 +1080,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private GetWorldBossStateRes _GetWorldBossStateRes;
 
         [ProtoMember(0x55F2, IsRequired = false, Name = "GetWorldBossStateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public GetWorldBossStateRes GetWorldBossStateRes
@@ -1161,7 +1094,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private InvitedList _InvitedList;
 
         /// <summary>
         /// 0x55F3 = 22003 is the invited-list request. Its response is 0x55F4 = 22004.
@@ -1179,7 +1111,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private InvitedListRes _InvitedListRes;
 
         [ProtoMember(0x55F4, IsRequired = false, Name = "InvitedListRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public InvitedListRes InvitedListRes
@@ -1194,7 +1125,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private WorldBossRewardState _WorldBossRewardState;
 
         /// <summary>
         /// 0x55F5 = 22005 is the reward-state request. Its response is 0x55F6 = 22006.
@@ -1212,7 +1142,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private WorldBossRewardStateRes _WorldBossRewardStateRes;
 
         [ProtoMember(0x55F6, IsRequired = false, Name = "WorldBossRewardStateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public WorldBossRewardStateRes WorldBossRewardStateRes
@@ -1227,7 +1156,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ReceiveWorldBossReward _ReceiveWorldBossReward;
 
         /// <summary>
         /// 0x55F7 = 22007 is the reward-receive request. Its response is 0x55F8 = 22008.
@@ -1245,7 +1173,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ReceiveWorldBossRewardRes _ReceiveWorldBossRewardRes;
 
         [ProtoMember(0x55F8, IsRequired = false, Name = "ReceiveWorldBossRewardRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ReceiveWorldBossRewardRes ReceiveWorldBossRewardRes
@@ -1265,7 +1192,6 @@ namespace com.teldatia.game.protobuf
         /// all share the spelling "Challegne". Code that refers to them has to use that exact
         /// spelling.
         /// </summary>
-        private ChallegneRequest _ChallegneRequest;
 
         /// <summary>
         /// 0x55F9 = 22009 is the challenge request. Its response is 0x55FA = 22010.
@@ -1283,7 +1209,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ChallegneRequestRes _ChallegneRequestRes;
 
         [ProtoMember(0x55FA, IsRequired = false, Name = "ChallegneRequestRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ChallegneRequestRes ChallegneRequestRes
@@ -1298,7 +1223,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ChallegneResult _ChallegneResult;
 
         /// <summary>
         /// 0x55FB = 22011 reports the challenge result. Its response is 0x55FC = 22012.
@@ -1316,7 +1240,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private ChallegneResultRes _ChallegneResultRes;
 
         [DefaultValue(null), ProtoMember(0x55FC, IsRequired = false, Name = "ChallegneResultRes", DataFormat = DataFormat.Default)]
         public ChallegneResultRes ChallegneResultRes
@@ -1331,7 +1254,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private BattleFriendDataPacket _BattleFriendDataPacket;
 
         /// <summary>
         /// 0x55FD = 22013 is the friend battle-data request. Its response is 0x55FE = 22014.
@@ -1349,7 +1271,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private BattleFriendDataRes _BattleFriendDataRes;
 
         [DefaultValue(null), ProtoMember(0x55FE, IsRequired = false, Name = "BattleFriendDataRes", DataFormat = DataFormat.Default)]
         public BattleFriendDataRes BattleFriendDataRes
@@ -1364,7 +1285,6 @@ namespace com.teldatia.game.protobuf
             }
         }
 
-        private SendWorldBossBuffPacket _SendWorldBossBuffPacket;
 
         /// <summary>
         /// 0x55FF = 22015 is the highest tag in this file. A new slot needs a number not already

@@ -1,5 +1,4 @@
 namespace com.teldatia.game.protobuf {
-    [System.Serializable,ProtoBuf.ProtoContract(Name=@"RootPacket")]
     public partial class RootPacket : ProtoBuf.IExtensible
     {
         
@@ -8,7 +7,6 @@ namespace com.teldatia.game.protobuf {
         /// test for null to see whether the sender filled this slot. Nothing here stops several
         /// slots from being set at once; each non-null one is written in turn.
         /// </summary>
-        private com.teldatia.game.protobuf.GetMonthInfoListPacket _GetMonthInfoListPacket = null;
         /// <summary>
         /// The 36001 to 36006 block alternates between a request and its Res reply, so an odd
         /// number pairs with the even number after it. A new monthly-card message should take 36007
@@ -31,7 +29,6 @@ namespace com.teldatia.game.protobuf {
         /// from 16384 up to 2097151, so each filled slot in this class costs three bytes of key
         /// before its length and body.
         /// </summary>
-        private com.teldatia.game.protobuf.GetMonthInfoListRes _GetMonthInfoListRes = null;
         [ProtoBuf.ProtoMember(36002, IsRequired = false, Name=@"GetMonthInfoListRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.GetMonthInfoListRes GetMonthInfoListRes
@@ -40,7 +37,6 @@ namespace com.teldatia.game.protobuf {
           set { _GetMonthInfoListRes = value; }
         }
         
-        private com.teldatia.game.protobuf.GetMonthInfoReward _GetMonthInfoReward = null;
         [ProtoBuf.ProtoMember(36003, IsRequired = false, Name=@"GetMonthInfoReward", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.GetMonthInfoReward GetMonthInfoReward
@@ -49,7 +45,6 @@ namespace com.teldatia.game.protobuf {
           set { _GetMonthInfoReward = value; }
         }
         
-        private com.teldatia.game.protobuf.GetMonthInfoRewardRes _GetMonthInfoRewardRes = null;
         [ProtoBuf.ProtoMember(36004, IsRequired = false, Name=@"GetMonthInfoRewardRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.GetMonthInfoRewardRes GetMonthInfoRewardRes
@@ -58,7 +53,6 @@ namespace com.teldatia.game.protobuf {
           set { _GetMonthInfoRewardRes = value; }
         }
         
-        private com.teldatia.game.protobuf.GetMonthInfoBuy _GetMonthInfoBuy = null;
         [ProtoBuf.ProtoMember(36005, IsRequired = false, Name=@"GetMonthInfoBuy", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.GetMonthInfoBuy GetMonthInfoBuy
@@ -67,7 +61,6 @@ namespace com.teldatia.game.protobuf {
           set { _GetMonthInfoBuy = value; }
         }
         
-        private com.teldatia.game.protobuf.GetMonthInfoBuyRes _GetMonthInfoBuyRes = null;
         [ProtoBuf.ProtoMember(36006, IsRequired = false, Name=@"GetMonthInfoBuyRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.GetMonthInfoBuyRes GetMonthInfoBuyRes
@@ -81,7 +74,6 @@ namespace com.teldatia.game.protobuf {
         /// message for either feature has to fit after 37010 so that it does not take a number
         /// already used for a different type.
         /// </summary>
-        private com.teldatia.game.protobuf.GetGiftListPacket _GetGiftListPacket = null;
         [ProtoBuf.ProtoMember(37001, IsRequired = false, Name=@"GetGiftListPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.GetGiftListPacket GetGiftListPacket
@@ -90,7 +82,6 @@ namespace com.teldatia.game.protobuf {
           set { _GetGiftListPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.GetGiftListRes _GetGiftListRes = null;
         [ProtoBuf.ProtoMember(37002, IsRequired = false, Name=@"GetGiftListRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.GetGiftListRes GetGiftListRes
@@ -99,7 +90,6 @@ namespace com.teldatia.game.protobuf {
           set { _GetGiftListRes = value; }
         }
         
-        private com.teldatia.game.protobuf.PurchaseGiftPacket _PurchaseGiftPacket = null;
         [ProtoBuf.ProtoMember(37003, IsRequired = false, Name=@"PurchaseGiftPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.PurchaseGiftPacket PurchaseGiftPacket
@@ -108,7 +98,6 @@ namespace com.teldatia.game.protobuf {
           set { _PurchaseGiftPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.PurchaseGiftRes _PurchaseGiftRes = null;
         [ProtoBuf.ProtoMember(37004, IsRequired = false, Name=@"PurchaseGiftRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.PurchaseGiftRes PurchaseGiftRes
@@ -121,7 +110,6 @@ namespace com.teldatia.game.protobuf {
         /// the other way round. Attribute order has no effect on serialization, so either order is
         /// fine.
         /// </summary>
-        private com.teldatia.game.protobuf.GetGrownUpPacket _GetGrownUpPacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(37005, IsRequired = false, Name=@"GetGrownUpPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.GetGrownUpPacket GetGrownUpPacket
@@ -129,7 +117,6 @@ namespace com.teldatia.game.protobuf {
           get { return _GetGrownUpPacket; }
           set { _GetGrownUpPacket = value; }
         }
-        private com.teldatia.game.protobuf.GetGrownUpRes _GetGrownUpRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(37006, IsRequired = false, Name=@"GetGrownUpRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.GetGrownUpRes GetGrownUpRes
@@ -137,7 +124,6 @@ namespace com.teldatia.game.protobuf {
           get { return _GetGrownUpRes; }
           set { _GetGrownUpRes = value; }
         }
-        private com.teldatia.game.protobuf.ReceiveGrownUpRewardsPacket _ReceiveGrownUpRewardsPacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(37007, IsRequired = false, Name=@"ReceiveGrownUpRewardsPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.ReceiveGrownUpRewardsPacket ReceiveGrownUpRewardsPacket
@@ -146,7 +132,6 @@ namespace com.teldatia.game.protobuf {
           set { _ReceiveGrownUpRewardsPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.ReceiveGrownUpRewardsRes _ReceiveGrownUpRewardsRes = null;
         [ProtoBuf.ProtoMember(37008, IsRequired = false, Name=@"ReceiveGrownUpRewardsRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.ReceiveGrownUpRewardsRes ReceiveGrownUpRewardsRes
@@ -154,7 +139,6 @@ namespace com.teldatia.game.protobuf {
           get { return _ReceiveGrownUpRewardsRes; }
           set { _ReceiveGrownUpRewardsRes = value; }
         }
-        private com.teldatia.game.protobuf.BuyGrownUpProductPacket _BuyGrownUpProductPacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(37009, IsRequired = false, Name=@"BuyGrownUpProductPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.BuyGrownUpProductPacket BuyGrownUpProductPacket
@@ -162,7 +146,6 @@ namespace com.teldatia.game.protobuf {
           get { return _BuyGrownUpProductPacket; }
           set { _BuyGrownUpProductPacket = value; }
         }
-        private com.teldatia.game.protobuf.BuyGrownUpProductRes _BuyGrownUpProductRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(37010, IsRequired = false, Name=@"BuyGrownUpProductRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.BuyGrownUpProductRes BuyGrownUpProductRes
@@ -176,7 +159,6 @@ namespace com.teldatia.game.protobuf {
         /// whatever the request at 38001 is called, so the declared types, not the names, decide
         /// how the bytes are parsed.
         /// </summary>
-        private com.teldatia.game.protobuf.CoBattlePacket _CoBattlePacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(38001, IsRequired = false, Name=@"CoBattlePacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoBattlePacket CoBattlePacket
@@ -185,7 +167,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoBattlePacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoFightRes _CoFightRes = null;
         [ProtoBuf.ProtoMember(38002, IsRequired = false, Name=@"CoFightRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoFightRes CoFightRes
@@ -193,7 +174,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CoFightRes; }
           set { _CoFightRes = value; }
         }
-        private com.teldatia.game.protobuf.CoBuyBuffPacket _CoBuyBuffPacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(38003, IsRequired = false, Name=@"CoBuyBuffPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoBuyBuffPacket CoBuyBuffPacket
@@ -202,7 +182,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoBuyBuffPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoBuyBuffRes _CoBuyBuffRes = null;
         [ProtoBuf.ProtoMember(38004, IsRequired = false, Name=@"CoBuyBuffRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoBuyBuffRes CoBuyBuffRes
@@ -211,7 +190,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoBuyBuffRes = value; }
         }
         
-        private com.teldatia.game.protobuf.CoEnterRoomPacket _CoEnterRoomPacket = null;
         [ProtoBuf.ProtoMember(38005, IsRequired = false, Name=@"CoEnterRoomPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoEnterRoomPacket CoEnterRoomPacket
@@ -219,7 +197,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CoEnterRoomPacket; }
           set { _CoEnterRoomPacket = value; }
         }
-        private com.teldatia.game.protobuf.CoEnterRoomRes _CoEnterRoomRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(38006, IsRequired = false, Name=@"CoEnterRoomRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoEnterRoomRes CoEnterRoomRes
@@ -228,7 +205,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoEnterRoomRes = value; }
         }
         
-        private com.teldatia.game.protobuf.CoCreateRoomPacket _CoCreateRoomPacket = null;
         [ProtoBuf.ProtoMember(38007, IsRequired = false, Name=@"CoCreateRoomPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoCreateRoomPacket CoCreateRoomPacket
@@ -237,7 +213,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoCreateRoomPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoCreateRoomRes _CoCreateRoomRes = null;
         [ProtoBuf.ProtoMember(38008, IsRequired = false, Name=@"CoCreateRoomRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoCreateRoomRes CoCreateRoomRes
@@ -246,7 +221,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoCreateRoomRes = value; }
         }
         
-        private com.teldatia.game.protobuf.CoChangeServerPacket _CoChangeServerPacket = null;
         [ProtoBuf.ProtoMember(38009, IsRequired = false, Name=@"CoChangeServerPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoChangeServerPacket CoChangeServerPacket
@@ -254,7 +228,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CoChangeServerPacket; }
           set { _CoChangeServerPacket = value; }
         }
-        private com.teldatia.game.protobuf.CoChangeServerRes _CoChangeServerRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(38010, IsRequired = false, Name=@"CoChangeServerRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoChangeServerRes CoChangeServerRes
@@ -262,7 +235,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CoChangeServerRes; }
           set { _CoChangeServerRes = value; }
         }
-        private com.teldatia.game.protobuf.CoCheckTimePacket _CoCheckTimePacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(38011, IsRequired = false, Name=@"CoCheckTimePacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoCheckTimePacket CoCheckTimePacket
@@ -271,7 +243,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoCheckTimePacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoCheckTimeRes _CoCheckTimeRes = null;
         [ProtoBuf.ProtoMember(38012, IsRequired = false, Name=@"CoCheckTimeRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoCheckTimeRes CoCheckTimeRes
@@ -280,7 +251,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoCheckTimeRes = value; }
         }
         
-        private com.teldatia.game.protobuf.CoBattleGetRewardPacket _CoBattleGetRewardPacket = null;
         [ProtoBuf.ProtoMember(38013, IsRequired = false, Name=@"CoBattleGetRewardPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoBattleGetRewardPacket CoBattleGetRewardPacket
@@ -288,7 +258,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CoBattleGetRewardPacket; }
           set { _CoBattleGetRewardPacket = value; }
         }
-        private com.teldatia.game.protobuf.CoBattleGetRewardRes _CoBattleGetRewardRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(38014, IsRequired = false, Name=@"CoBattleGetRewardRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoBattleGetRewardRes CoBattleGetRewardRes
@@ -296,7 +265,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CoBattleGetRewardRes; }
           set { _CoBattleGetRewardRes = value; }
         }
-        private com.teldatia.game.protobuf.CoBattleRoomListPacket _CoBattleRoomListPacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(38015, IsRequired = false, Name=@"CoBattleRoomListPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoBattleRoomListPacket CoBattleRoomListPacket
@@ -304,7 +272,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CoBattleRoomListPacket; }
           set { _CoBattleRoomListPacket = value; }
         }
-        private com.teldatia.game.protobuf.CoBattleRoomListRes _CoBattleRoomListRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(38016, IsRequired = false, Name=@"CoBattleRoomListRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoBattleRoomListRes CoBattleRoomListRes
@@ -321,7 +288,6 @@ namespace com.teldatia.game.protobuf {
         /// CoChangeRoomInfoBC at 94102. Keep that offset when adding a pair, so the two sides still
         /// line up by number.
         /// </summary>
-        private com.teldatia.game.protobuf.CoFightUseSkillPacket _CoFightUseSkillPacket = null;
         /// <summary>
         /// The gaps between 93001, 93003 and 93005 leave even numbers unused in this range. Giving
         /// an even 93xxx number to an unrelated type would break the odd-request pattern described
@@ -335,7 +301,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoFightUseSkillPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoFightCanUseSkillPacket _CoFightCanUseSkillPacket = null;
         [ProtoBuf.ProtoMember(93003, IsRequired = false, Name=@"CoFightCanUseSkillPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoFightCanUseSkillPacket CoFightCanUseSkillPacket
@@ -344,7 +309,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoFightCanUseSkillPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoFightSyncAllActorPacket _CoFightSyncAllActorPacket = null;
         [ProtoBuf.ProtoMember(93005, IsRequired = false, Name=@"CoFightSyncAllActorPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoFightSyncAllActorPacket CoFightSyncAllActorPacket
@@ -357,7 +321,6 @@ namespace com.teldatia.game.protobuf {
         /// Room-management requests take the 931xx sub-range, stepping by two, from 93101 to 93111.
         /// Their broadcasts sit in 941xx.
         /// </summary>
-        private com.teldatia.game.protobuf.CoChangeRoomInfoPacket _CoChangeRoomInfoPacket = null;
         [ProtoBuf.ProtoMember(93101, IsRequired = false, Name=@"CoChangeRoomInfoPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoChangeRoomInfoPacket CoChangeRoomInfoPacket
@@ -366,7 +329,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoChangeRoomInfoPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoKickMemberPacket _CoKickMemberPacket = null;
         [ProtoBuf.ProtoMember(93103, IsRequired = false, Name=@"CoKickMemberPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoKickMemberPacket CoKickMemberPacket
@@ -375,7 +337,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoKickMemberPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoChangeMemberHeroPacket _CoChangeMemberHeroPacket = null;
         [ProtoBuf.ProtoMember(93105, IsRequired = false, Name=@"CoChangeMemberHeroPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoChangeMemberHeroPacket CoChangeMemberHeroPacket
@@ -384,7 +345,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoChangeMemberHeroPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoMemberReadyPacket _CoMemberReadyPacket = null;
         [ProtoBuf.ProtoMember(93107, IsRequired = false, Name=@"CoMemberReadyPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoMemberReadyPacket CoMemberReadyPacket
@@ -393,7 +353,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoMemberReadyPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoBattleReadyPacket _CoBattleReadyPacket = null;
         [ProtoBuf.ProtoMember(93109, IsRequired = false, Name=@"CoBattleReadyPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoBattleReadyPacket CoBattleReadyPacket
@@ -402,7 +361,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoBattleReadyPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoInviteFriendPacket _CoInviteFriendPacket = null;
         [ProtoBuf.ProtoMember(93111, IsRequired = false, Name=@"CoInviteFriendPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoInviteFriendPacket CoInviteFriendPacket
@@ -417,7 +375,6 @@ namespace com.teldatia.game.protobuf {
         /// type name and of the Name string. Changing the casing in one place but not the other
         /// breaks the link between property and type.
         /// </summary>
-        private com.teldatia.game.protobuf.CobattleActionSyncPacket _CobattleActionSyncPacket = null;
         [ProtoBuf.ProtoMember(93201, IsRequired = false, Name=@"CobattleActionSyncPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CobattleActionSyncPacket CobattleActionSyncPacket
@@ -426,7 +383,6 @@ namespace com.teldatia.game.protobuf {
           set { _CobattleActionSyncPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CobattleStartPacket _CobattleStartPacket = null;
         [ProtoBuf.ProtoMember(93203, IsRequired = false, Name=@"CobattleStartPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CobattleStartPacket CobattleStartPacket
@@ -435,7 +391,6 @@ namespace com.teldatia.game.protobuf {
           set { _CobattleStartPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.CoBattleEndPacket _CoBattleEndPacket = null;
         [ProtoBuf.ProtoMember(93205, IsRequired = false, Name=@"CoBattleEndPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoBattleEndPacket CoBattleEndPacket
@@ -447,7 +402,6 @@ namespace com.teldatia.game.protobuf {
         /// Broadcasts use only even numbers in the 94000 range, one for each odd request number in
         /// the 93000 range, found by adding 1001. For example, 93001 + 1001 = 94002.
         /// </summary>
-        private com.teldatia.game.protobuf.CoFightUseSkillBC _CoFightUseSkillBC = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(94002, IsRequired = false, Name=@"CoFightUseSkillBC", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CoFightUseSkillBC CoFightUseSkillBC
@@ -459,7 +413,6 @@ namespace com.teldatia.game.protobuf {
         /// <summary>
         /// 93003 + 1001 = 94004 links this broadcast to CoFightCanUseSkillPacket.
         /// </summary>
-        private com.teldatia.game.protobuf.CoFightCanUseSkillBC _CoFightCanUseSkillBC = null;
         [ProtoBuf.ProtoMember(94004, IsRequired = false, Name=@"CoFightCanUseSkillBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoFightCanUseSkillBC CoFightCanUseSkillBC
@@ -472,7 +425,6 @@ namespace com.teldatia.game.protobuf {
         /// 93005 + 1001 = 94006 links this broadcast to CoFightSyncAllActorPacket, though the type
         /// names differ.
         /// </summary>
-        private com.teldatia.game.protobuf.CoFightAllStatusBC _CoFightAllStatusBC = null;
         [ProtoBuf.ProtoMember(94006, IsRequired = false, Name=@"CoFightAllStatusBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoFightAllStatusBC CoFightAllStatusBC
@@ -484,7 +436,6 @@ namespace com.teldatia.game.protobuf {
         /// <summary>
         /// 93101 + 1001 = 94102 gives this room-info broadcast's number.
         /// </summary>
-        private com.teldatia.game.protobuf.CoChangeRoomInfoBC _CoChangeRoomInfoBC = null;
         [ProtoBuf.ProtoMember(94102, IsRequired = false, Name=@"CoChangeRoomInfoBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoChangeRoomInfoBC CoChangeRoomInfoBC
@@ -493,7 +444,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoChangeRoomInfoBC = value; }
         }
         
-        private com.teldatia.game.protobuf.CoKickMemberBC _CoKickMemberBC = null;
         [ProtoBuf.ProtoMember(94104, IsRequired = false, Name=@"CoKickMemberBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoKickMemberBC CoKickMemberBC
@@ -502,7 +452,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoKickMemberBC = value; }
         }
         
-        private com.teldatia.game.protobuf.CoChangeMemberHeroBC _CoChangeMemberHeroBC = null;
         [ProtoBuf.ProtoMember(94106, IsRequired = false, Name=@"CoChangeMemberHeroBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoChangeMemberHeroBC CoChangeMemberHeroBC
@@ -511,7 +460,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoChangeMemberHeroBC = value; }
         }
         
-        private com.teldatia.game.protobuf.CoMemberReadyBC _CoMemberReadyBC = null;
         [ProtoBuf.ProtoMember(94108, IsRequired = false, Name=@"CoMemberReadyBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoMemberReadyBC CoMemberReadyBC
@@ -520,7 +468,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoMemberReadyBC = value; }
         }
         
-        private com.teldatia.game.protobuf.CoBattleReadyBC _CoBattleReadyBC = null;
         [ProtoBuf.ProtoMember(94110, IsRequired = false, Name=@"CoBattleReadyBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoBattleReadyBC CoBattleReadyBC
@@ -529,7 +476,6 @@ namespace com.teldatia.game.protobuf {
           set { _CoBattleReadyBC = value; }
         }
         
-        private com.teldatia.game.protobuf.CoInviteFriendBC _CoInviteFriendBC = null;
         [ProtoBuf.ProtoMember(94112, IsRequired = false, Name=@"CoInviteFriendBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoInviteFriendBC CoInviteFriendBC
@@ -541,7 +487,6 @@ namespace com.teldatia.game.protobuf {
         /// <summary>
         /// 93201 + 1001 = 94202 gives this action-sync broadcast's number.
         /// </summary>
-        private com.teldatia.game.protobuf.CobattleActionSyncBC _CobattleActionSyncBC = null;
         [ProtoBuf.ProtoMember(94202, IsRequired = false, Name=@"CobattleActionSyncBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CobattleActionSyncBC CobattleActionSyncBC
@@ -550,7 +495,6 @@ namespace com.teldatia.game.protobuf {
           set { _CobattleActionSyncBC = value; }
         }
         
-        private com.teldatia.game.protobuf.CobattleStartBC _CobattleStartBC = null;
         [ProtoBuf.ProtoMember(94204, IsRequired = false, Name=@"CobattleStartBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CobattleStartBC CobattleStartBC
@@ -563,7 +507,6 @@ namespace com.teldatia.game.protobuf {
         /// 93205 + 1001 = 94206 gives this end-of-battle broadcast's number. It is the highest
         /// number in the 94000 range declared here.
         /// </summary>
-        private com.teldatia.game.protobuf.CoBattleEndBC _CoBattleEndBC = null;
         [ProtoBuf.ProtoMember(94206, IsRequired = false, Name=@"CoBattleEndBC", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.CoBattleEndBC CoBattleEndBC
@@ -578,7 +521,6 @@ namespace com.teldatia.game.protobuf {
         /// mail, event toggle, notice, store, purchase, refund and partner reward messages, so a
         /// new entry takes the next free number, which is 95020 after the last slot below.
         /// </summary>
-        private com.teldatia.game.protobuf.WebGMSendMailPacket _WebGMSendMailPacket = null;
         [ProtoBuf.ProtoMember(95001, IsRequired = false, Name=@"WebGMSendMailPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.WebGMSendMailPacket WebGMSendMailPacket
@@ -587,7 +529,6 @@ namespace com.teldatia.game.protobuf {
           set { _WebGMSendMailPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.WebGMSendMailPacketRes _WebGMSendMailPacketRes = null;
         [ProtoBuf.ProtoMember(95002, IsRequired = false, Name=@"WebGMSendMailPacketRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.WebGMSendMailPacketRes WebGMSendMailPacketRes
@@ -600,7 +541,6 @@ namespace com.teldatia.game.protobuf {
         /// The OnOff request at 95003 and its Res at 95004 form one pair. The getter request at
         /// 95005 and its Res at 95006 form a separate pair for reading the current state.
         /// </summary>
-        private com.teldatia.game.protobuf.WebGMDepositCelebrationOnOffPacket _WebGMDepositCelebrationOnOffPacket = null;
         [ProtoBuf.ProtoMember(95003, IsRequired = false, Name=@"WebGMDepositCelebrationOnOffPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.WebGMDepositCelebrationOnOffPacket WebGMDepositCelebrationOnOffPacket
@@ -609,7 +549,6 @@ namespace com.teldatia.game.protobuf {
           set { _WebGMDepositCelebrationOnOffPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.WebGMDepositCelebrationOnOffRes _WebGMDepositCelebrationOnOffRes = null;
         [ProtoBuf.ProtoMember(95004, IsRequired = false, Name=@"WebGMDepositCelebrationOnOffRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.WebGMDepositCelebrationOnOffRes WebGMDepositCelebrationOnOffRes
@@ -618,7 +557,6 @@ namespace com.teldatia.game.protobuf {
           set { _WebGMDepositCelebrationOnOffRes = value; }
         }
         
-        private com.teldatia.game.protobuf.WebGMGetDepositCelebrationPacket _WebGMGetDepositCelebrationPacket = null;
         [ProtoBuf.ProtoMember(95005, IsRequired = false, Name=@"WebGMGetDepositCelebrationPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.WebGMGetDepositCelebrationPacket WebGMGetDepositCelebrationPacket
@@ -627,7 +565,6 @@ namespace com.teldatia.game.protobuf {
           set { _WebGMGetDepositCelebrationPacket = value; }
         }
         
-        private com.teldatia.game.protobuf.WebGMGetDepositCelebrationRes _WebGMGetDepositCelebrationRes = null;
         [ProtoBuf.ProtoMember(95006, IsRequired = false, Name=@"WebGMGetDepositCelebrationRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.WebGMGetDepositCelebrationRes WebGMGetDepositCelebrationRes
@@ -640,7 +577,6 @@ namespace com.teldatia.game.protobuf {
         /// further down is a separate type at 95019, so the two kinds of notice never share a
         /// number.
         /// </summary>
-        private com.teldatia.game.protobuf.UrgentMarqueePacket _UrgentMarqueePacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95007, IsRequired = false, Name=@"UrgentMarqueePacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.UrgentMarqueePacket UrgentMarqueePacket
@@ -649,7 +585,6 @@ namespace com.teldatia.game.protobuf {
           set { _UrgentMarqueePacket = value; }
         }
         
-        private com.teldatia.game.protobuf.UrgentMarqueeRes _UrgentMarqueeRes = null;
         [ProtoBuf.ProtoMember(95008, IsRequired = false, Name=@"UrgentMarqueeRes", DataFormat = ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValue(null)]
         public com.teldatia.game.protobuf.UrgentMarqueeRes UrgentMarqueeRes
@@ -657,7 +592,6 @@ namespace com.teldatia.game.protobuf {
           get { return _UrgentMarqueeRes; }
           set { _UrgentMarqueeRes = value; }
         }
-        private com.teldatia.game.protobuf.UpdateStorePacket _UpdateStorePacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95009, IsRequired = false, Name=@"UpdateStorePacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.UpdateStorePacket UpdateStorePacket
@@ -665,7 +599,6 @@ namespace com.teldatia.game.protobuf {
           get { return _UpdateStorePacket; }
           set { _UpdateStorePacket = value; }
         }
-        private com.teldatia.game.protobuf.UpdateStoreRes _UpdateStoreRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95010, IsRequired = false, Name=@"UpdateStoreRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.UpdateStoreRes UpdateStoreRes
@@ -678,7 +611,6 @@ namespace com.teldatia.game.protobuf {
         /// matched only by number, so swapping the two numbers would make each side read the
         /// other's message as the wrong type.
         /// </summary>
-        private com.teldatia.game.protobuf.CashPurchasePacket _CashPurchasePacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95011, IsRequired = false, Name=@"CashPurchasePacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CashPurchasePacket CashPurchasePacket
@@ -686,7 +618,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CashPurchasePacket; }
           set { _CashPurchasePacket = value; }
         }
-        private com.teldatia.game.protobuf.CashPurchaseRes _CashPurchaseRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95012, IsRequired = false, Name=@"CashPurchaseRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.CashPurchaseRes CashPurchaseRes
@@ -694,7 +625,6 @@ namespace com.teldatia.game.protobuf {
           get { return _CashPurchaseRes; }
           set { _CashPurchaseRes = value; }
         }
-        private com.teldatia.game.protobuf.WebGMWorldBossActivityOnOffPacket _WebGMWorldBossActivityOnOffPacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95013, IsRequired = false, Name=@"WebGMWorldBossActivityOnOffPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.WebGMWorldBossActivityOnOffPacket WebGMWorldBossActivityOnOffPacket
@@ -702,7 +632,6 @@ namespace com.teldatia.game.protobuf {
           get { return _WebGMWorldBossActivityOnOffPacket; }
           set { _WebGMWorldBossActivityOnOffPacket = value; }
         }
-        private com.teldatia.game.protobuf.WebGMWorldBossActivityOnOffRes _WebGMWorldBossActivityOnOffRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95014, IsRequired = false, Name=@"WebGMWorldBossActivityOnOffRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.WebGMWorldBossActivityOnOffRes WebGMWorldBossActivityOnOffRes
@@ -715,7 +644,6 @@ namespace com.teldatia.game.protobuf {
         /// skips them as unknown fields instead of failing, which is why adding a slot is safe but
         /// renumbering one is not.
         /// </summary>
-        private com.teldatia.game.protobuf.IAPReimbursePacket _IAPReimbursePacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95015, IsRequired = false, Name=@"IAPReimbursePacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.IAPReimbursePacket IAPReimbursePacket
@@ -723,7 +651,6 @@ namespace com.teldatia.game.protobuf {
           get { return _IAPReimbursePacket; }
           set { _IAPReimbursePacket = value; }
         }
-        private com.teldatia.game.protobuf.IAPReimburseRes _IAPReimburseRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95016, IsRequired = false, Name=@"IAPReimburseRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.IAPReimburseRes IAPReimburseRes
@@ -736,7 +663,6 @@ namespace com.teldatia.game.protobuf {
         /// type names exactly. Changing a Name changes the schema that protobuf-net exports, but
         /// not the bytes on the wire.
         /// </summary>
-        private com.teldatia.game.protobuf.HamiRewardPacket _HamiRewardPacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95017, IsRequired = false, Name=@"HamiRewardPacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.HamiRewardPacket HamiRewardPacket
@@ -744,7 +670,6 @@ namespace com.teldatia.game.protobuf {
           get { return _HamiRewardPacket; }
           set { _HamiRewardPacket = value; }
         }
-        private com.teldatia.game.protobuf.HamiRewardPacketRes _HamiRewardPacketRes = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95018, IsRequired = false, Name=@"HamiRewardPacketRes", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.HamiRewardPacketRes HamiRewardPacketRes
@@ -756,7 +681,6 @@ namespace com.teldatia.game.protobuf {
         /// The reserved notice request, at 95019, is the last number used in the 95000 block. Its
         /// tag key is (95019 &lt;&lt; 3) | 2 = 760154, which still fits in a three-byte varint.
         /// </summary>
-        private com.teldatia.game.protobuf.ReserveMarqueePacket _ReserveMarqueePacket = null;
         [global::System.ComponentModel.DefaultValue(null)]
         [ProtoBuf.ProtoMember(95019, IsRequired = false, Name=@"ReserveMarqueePacket", DataFormat = ProtoBuf.DataFormat.Default)]
         public com.teldatia.game.protobuf.ReserveMarqueePacket ReserveMarqueePacket

@@ -8,7 +8,6 @@ namespace com.teldatia.game.protobuf
 		/// written to the stream, so a RootPacket normally carries only the slot or slots that were
 		/// filled.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.ReserveMarqueeRes _ReserveMarqueeRes;
 		
 		/// <summary>
 		/// The tag number 95020 is what identifies this slot on the wire; the property name is not.
@@ -32,7 +31,6 @@ namespace com.teldatia.game.protobuf
 		/// From here on, tags are grouped by range: 96xxx, 97xxx, 98xxx and 99xxx. Inside a group,
 		/// a request and its reply sit next to each other.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.GetBulletinUrlPacket _GetBulletinUrlPacket;
 		/// <summary>
 		/// A request and its reply use adjacent numbers, here 96001 for the packet and 96002 for
 		/// the Res. A new pair should take the next free odd and even numbers in this range.
@@ -45,7 +43,6 @@ namespace com.teldatia.game.protobuf
 			set { _GetBulletinUrlPacket = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.GetBulletinUrlPacketRes _GetBulletinUrlPacketRes;
 		[global::ProtoBuf.ProtoMember(96002, IsRequired = false, Name="GetBulletinUrlPacketRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.GetBulletinUrlPacketRes GetBulletinUrlPacketRes
@@ -59,7 +56,6 @@ namespace com.teldatia.game.protobuf
 		/// In the 97xxx range only odd tags are used here: 97001, 97003 and so on up to 97013. The
 		/// even numbers in between are not taken by this file.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.ClientErrorLogPacket _ClientErrorLogPacket;
 		/// <summary>
 		/// The tag must stay unique across the whole RootPacket, including the other partial
 		/// declarations. Two members sharing a number cannot be told apart when the message is
@@ -79,7 +75,6 @@ namespace com.teldatia.game.protobuf
 		/// KeepAliveRequestRes at 99021 and 99022. The two are different tags, so they do not
 		/// collide or replace each other.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.KeepAlivePacket _KeepAlivePacket;
 		/// <summary>
 		/// Tags from 16 upward take more than one byte of key. Any tag in the 95000–99999 range is
 		/// written as a 3-byte varint key: for example, (97003 &lt;&lt; 3) | 2 = 776026, and that
@@ -98,7 +93,6 @@ namespace com.teldatia.game.protobuf
 		/// Like every slot here, this one has DefaultValue(null). That means nothing is emitted
 		/// unless an instance is assigned.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.GMClientSendCommandPacket _GMClientSendCommandPacket;
 		[global::ProtoBuf.ProtoMember(97005, IsRequired = false, Name="GMClientSendCommandPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.GMClientSendCommandPacket GMClientSendCommandPacket
@@ -108,7 +102,6 @@ namespace com.teldatia.game.protobuf
 		}
 
 		
-		private global::com.teldatia.game.protobuf.SetRoleForcePacket _SetRoleForcePacket;
 		[global::ProtoBuf.ProtoMember(97007, IsRequired = false, Name="SetRoleForcePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.SetRoleForcePacket SetRoleForcePacket
@@ -117,7 +110,6 @@ namespace com.teldatia.game.protobuf
 			set { _SetRoleForcePacket = value; }
 		}
 
-		private global::com.teldatia.game.protobuf.ClientTeachingLogPacket _ClientTeachingLogPacket;
 		[global::ProtoBuf.ProtoMember(97009, IsRequired = false, Name="ClientTeachingLogPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ClientTeachingLogPacket ClientTeachingLogPacket
@@ -126,7 +118,6 @@ namespace com.teldatia.game.protobuf
 			set { _ClientTeachingLogPacket = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.CheckRoleAttributePacket _CheckRoleAttributePacket;
 		[global::ProtoBuf.ProtoMember(97011, IsRequired = false, Name="CheckRoleAttributePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.CheckRoleAttributePacket CheckRoleAttributePacket
@@ -135,7 +126,6 @@ namespace com.teldatia.game.protobuf
 			set { _CheckRoleAttributePacket = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.ClientFirstIAPGiftPacket _ClientFirstIAPGiftPacket;
 		[global::ProtoBuf.ProtoMember(97013, IsRequired = false, Name="ClientFirstIAPGiftPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ClientFirstIAPGiftPacket ClientFirstIAPGiftPacket
@@ -148,7 +138,6 @@ namespace com.teldatia.game.protobuf
 		/// The 98xxx range holds the BC messages and uses only even tags, from 98002 through 98066.
 		/// Keep new BC slots even so they stay consistent with this range.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.MarqueesBC _MarqueesBC;
 		/// <summary>
 		/// With DataFormat.Default, a message-typed member is written as a length-prefixed nested
 		/// message. The serializer for that type must be able to handle it, otherwise the whole
@@ -163,7 +152,6 @@ namespace com.teldatia.game.protobuf
 		}
 
 
-		private global::com.teldatia.game.protobuf.StoreNewProductBC _StoreNewProductBC;
 		[global::ProtoBuf.ProtoMember(98004, IsRequired = false, Name="StoreNewProductBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.StoreNewProductBC StoreNewProductBC
@@ -172,7 +160,6 @@ namespace com.teldatia.game.protobuf
 			set { _StoreNewProductBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.ChatBC _ChatBC;
 		[global::ProtoBuf.ProtoMember(98006, IsRequired = false, Name="ChatBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ChatBC ChatBC
@@ -181,7 +168,6 @@ namespace com.teldatia.game.protobuf
 			set { _ChatBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.BBQGetEventListBC _BBQGetEventListBC;
 		[global::ProtoBuf.ProtoMember(98008, IsRequired = false, Name="BBQGetEventListBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.BBQGetEventListBC BBQGetEventListBC
@@ -190,7 +176,6 @@ namespace com.teldatia.game.protobuf
 			set { _BBQGetEventListBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.NotifyNewMailBC _NotifyNewMailBC;
 		[global::ProtoBuf.ProtoMember(98010, IsRequired = false, Name="NotifyNewMailBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.NotifyNewMailBC NotifyNewMailBC
@@ -204,7 +189,6 @@ namespace com.teldatia.game.protobuf
 		/// matters. Any rename has to be made in both the type and this member so the code still
 		/// compiles.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.TreasuerRefreshList _TreasuerRefreshList;
 		[global::ProtoBuf.ProtoMember(98012, IsRequired = false, Name="TreasuerRefreshList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.TreasuerRefreshList TreasuerRefreshList
@@ -213,7 +197,6 @@ namespace com.teldatia.game.protobuf
 			set { _TreasuerRefreshList = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.SystemActivitiesBC _SystemActivitiesBC;
 		[global::ProtoBuf.ProtoMember(98014, IsRequired = false, Name="SystemActivitiesBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.SystemActivitiesBC SystemActivitiesBC
@@ -222,7 +205,6 @@ namespace com.teldatia.game.protobuf
 			set { _SystemActivitiesBC = value; }
 		}
 
-		private global::com.teldatia.game.protobuf.AllianceBC _AllianceBC;
 		[global::ProtoBuf.ProtoMember(98016, IsRequired = false, Name="AllianceBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.AllianceBC AllianceBC
@@ -231,7 +213,6 @@ namespace com.teldatia.game.protobuf
 			set { _AllianceBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.PVPAchieveSuccessBC _PVPAchieveSuccessBC;
 		[global::ProtoBuf.ProtoMember(98018, IsRequired = false, Name="PVPAchieveSuccessBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.PVPAchieveSuccessBC PVPAchieveSuccessBC
@@ -240,7 +221,6 @@ namespace com.teldatia.game.protobuf
 			set { _PVPAchieveSuccessBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.AchievementSysDoneBC _AchievementSysDoneBC;
 		[global::ProtoBuf.ProtoMember(98020, IsRequired = false, Name="AchievementSysDoneBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.AchievementSysDoneBC AchievementSysDoneBC
@@ -249,7 +229,6 @@ namespace com.teldatia.game.protobuf
 			set { _AchievementSysDoneBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.DailyMissionDoneBC _DailyMissionDoneBC;
 		[global::ProtoBuf.ProtoMember(98022, IsRequired = false, Name="DailyMissionDoneBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.DailyMissionDoneBC DailyMissionDoneBC
@@ -258,7 +237,6 @@ namespace com.teldatia.game.protobuf
 			set { _DailyMissionDoneBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.LvUpReturnEnergyBC _LvUpReturnEnergyBC;
 		[global::ProtoBuf.ProtoMember(98024, IsRequired = false, Name="LvUpReturnEnergyBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.LvUpReturnEnergyBC LvUpReturnEnergyBC
@@ -267,7 +245,6 @@ namespace com.teldatia.game.protobuf
 			set { _LvUpReturnEnergyBC = value; }
 		}
 
-		private global::com.teldatia.game.protobuf.SystemOpenBC _SystemOpenBC;
 		[global::ProtoBuf.ProtoMember(98026, IsRequired = false, Name="SystemOpenBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.SystemOpenBC SystemOpenBC
@@ -276,7 +253,6 @@ namespace com.teldatia.game.protobuf
 			set { _SystemOpenBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.LoginRewardBC _LoginRewardBC;
 		[global::ProtoBuf.ProtoMember(98028, IsRequired = false, Name="LoginRewardBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.LoginRewardBC LoginRewardBC
@@ -285,7 +261,6 @@ namespace com.teldatia.game.protobuf
 			set { _LoginRewardBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.NewSectionIdBC _NewSectionIdBC;
 		[global::ProtoBuf.ProtoMember(98030, IsRequired = false, Name="NewSectionIdBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.NewSectionIdBC NewSectionIdBC
@@ -294,7 +269,6 @@ namespace com.teldatia.game.protobuf
 			set { _NewSectionIdBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.WorldBossBuffNoticeBC _WorldBossBuffNoticeBC;
 		[global::ProtoBuf.ProtoMember(98032, IsRequired = false, Name="WorldBossBuffNoticeBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.WorldBossBuffNoticeBC WorldBossBuffNoticeBC
@@ -303,7 +277,6 @@ namespace com.teldatia.game.protobuf
 			set { _WorldBossBuffNoticeBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.GetWorldBossBuffBC _GetWorldBossBuffBC;
 		[global::ProtoBuf.ProtoMember(98034, IsRequired = false, Name="GetWorldBossBuffBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.GetWorldBossBuffBC GetWorldBossBuffBC
@@ -312,7 +285,6 @@ namespace com.teldatia.game.protobuf
 			set { _GetWorldBossBuffBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.WorldBossServerBuffBC _WorldBossServerBuffBC;
 		[global::ProtoBuf.ProtoMember(98036, IsRequired = false, Name="WorldBossServerBuffBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.WorldBossServerBuffBC WorldBossServerBuffBC
@@ -321,7 +293,6 @@ namespace com.teldatia.game.protobuf
 			set { _WorldBossServerBuffBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.WorldBossReportBC _WorldBossReportBC;
 		[global::ProtoBuf.ProtoMember(98038, IsRequired = false, Name="WorldBossReportBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.WorldBossReportBC WorldBossReportBC
@@ -334,7 +305,6 @@ namespace com.teldatia.game.protobuf
 		/// ServerCloseBC (98040) and ShutDownPacket (99008) are separate tags and separate types.
 		/// Handling one of them does not cover the other.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.ServerCloseBC _ServerCloseBC;
 		[global::ProtoBuf.ProtoMember(98040, IsRequired = false, Name="ServerCloseBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ServerCloseBC ServerCloseBC
@@ -344,7 +314,6 @@ namespace com.teldatia.game.protobuf
 		}
 
 
-		private global::com.teldatia.game.protobuf.CeremonyDoneBC _CeremonyDoneBC;
 		[global::ProtoBuf.ProtoMember(98042, IsRequired = false, Name="CeremonyDoneBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.CeremonyDoneBC CeremonyDoneBC
@@ -353,7 +322,6 @@ namespace com.teldatia.game.protobuf
 			set { _CeremonyDoneBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.MainMissionDoneBC _MainMissionDoneBC;
 		[global::ProtoBuf.ProtoMember(98044, IsRequired = false, Name="MainMissionDoneBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.MainMissionDoneBC MainMissionDoneBC
@@ -362,7 +330,6 @@ namespace com.teldatia.game.protobuf
 			set { _MainMissionDoneBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.DepositDoneBC _DepositDoneBC;
 		[global::ProtoBuf.ProtoMember(98046, IsRequired = false, Name="DepositDoneBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.DepositDoneBC DepositDoneBC
@@ -371,7 +338,6 @@ namespace com.teldatia.game.protobuf
 			set { _DepositDoneBC = value; }
 		}
 
-		private global::com.teldatia.game.protobuf.FriendAgreeBC _FriendAgreeBC;
 		[global::ProtoBuf.ProtoMember(98048, IsRequired = false, Name="FriendAgreeBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.FriendAgreeBC FriendAgreeBC
@@ -380,7 +346,6 @@ namespace com.teldatia.game.protobuf
 			set { _FriendAgreeBC = value; }
 		}
 
-		private global::com.teldatia.game.protobuf.MonthCardBC _MonthCardBC;
 		[global::ProtoBuf.ProtoMember(98050, IsRequired = false, Name="MonthCardBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.MonthCardBC MonthCardBC
@@ -389,7 +354,6 @@ namespace com.teldatia.game.protobuf
 			set { _MonthCardBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.VIPResetBC _VIPResetBC;
 		[global::ProtoBuf.ProtoMember(98052, IsRequired = false, Name="VIPResetBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.VIPResetBC VIPResetBC
@@ -398,7 +362,6 @@ namespace com.teldatia.game.protobuf
 			set { _VIPResetBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.FriendApplyBC _FriendApplyBC;
 		[global::ProtoBuf.ProtoMember(98054, IsRequired = false, Name="FriendApplyBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.FriendApplyBC FriendApplyBC
@@ -407,7 +370,6 @@ namespace com.teldatia.game.protobuf
 			set { _FriendApplyBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.FriendGiftBC _FriendGiftBC;
 		[global::ProtoBuf.ProtoMember(98056, IsRequired = false, Name="FriendGiftBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.FriendGiftBC FriendGiftBC
@@ -416,7 +378,6 @@ namespace com.teldatia.game.protobuf
 			set { _FriendGiftBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.NewPlayerDepositDoneBC _NewPlayerDepositDoneBC;
 		[global::ProtoBuf.ProtoMember(98058, IsRequired = false, Name="NewPlayerDepositDoneBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.NewPlayerDepositDoneBC NewPlayerDepositDoneBC
@@ -425,7 +386,6 @@ namespace com.teldatia.game.protobuf
 			set { _NewPlayerDepositDoneBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.PVPReportBC _PVPReportBC;
 		[global::ProtoBuf.ProtoMember(98060, IsRequired = false, Name="PVPReportBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.PVPReportBC PVPReportBC
@@ -434,7 +394,6 @@ namespace com.teldatia.game.protobuf
 			set { _PVPReportBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.WuDouReportBC _WuDouReportBC;
 		[global::ProtoBuf.ProtoMember(98062, IsRequired = false, Name="WuDouReportBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.WuDouReportBC WuDouReportBC
@@ -443,7 +402,6 @@ namespace com.teldatia.game.protobuf
 			set { _WuDouReportBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.ReceiveFirstIAPGiftBC _ReceiveFirstIAPGiftBC;
 		[global::ProtoBuf.ProtoMember(98064, IsRequired = false, Name="ReceiveFirstIAPGiftBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ReceiveFirstIAPGiftBC ReceiveFirstIAPGiftBC
@@ -452,7 +410,6 @@ namespace com.teldatia.game.protobuf
 			set { _ReceiveFirstIAPGiftBC = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.TimeMissionDoneBC _TimeMissionDoneBC;
 		[global::ProtoBuf.ProtoMember(98066, IsRequired = false, Name="TimeMissionDoneBC", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.TimeMissionDoneBC TimeMissionDoneBC
@@ -467,7 +424,6 @@ namespace com.teldatia.game.protobuf
 		/// 99005, 99006, 99008, 99010 and 99012. Check the actual number before assuming there is a
 		/// partner slot.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.CustomErrorStringRes _CustomErrorStringRes;
 		[global::ProtoBuf.ProtoMember(99002, IsRequired = false, Name="CustomErrorStringRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.CustomErrorStringRes CustomErrorStringRes
@@ -476,7 +432,6 @@ namespace com.teldatia.game.protobuf
 			set { _CustomErrorStringRes = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.ServerExceptionRes _ServerExceptionRes;
 		[global::ProtoBuf.ProtoMember(99004, IsRequired = false, Name="ServerExceptionRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ServerExceptionRes ServerExceptionRes
@@ -490,7 +445,6 @@ namespace com.teldatia.game.protobuf
 		/// ServerTimePacket at 99005 and ServerTimeRes at 99006 are the one pair below 99013 that
 		/// sits on adjacent numbers.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.ServerTimePacket _ServerTimePacket;
 		[global::ProtoBuf.ProtoMember(99005, IsRequired = false, Name="ServerTimePacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ServerTimePacket ServerTimePacket
@@ -504,7 +458,6 @@ namespace com.teldatia.game.protobuf
 		/// the same RootPacket. A dispatcher that stops at the first non-null slot would skip the
 		/// rest.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.ServerTimeRes _ServerTimeRes;
 		[global::ProtoBuf.ProtoMember(99006, IsRequired = false, Name="ServerTimeRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ServerTimeRes ServerTimeRes
@@ -514,7 +467,6 @@ namespace com.teldatia.game.protobuf
 		}
 
 
-		private global::com.teldatia.game.protobuf.ShutDownPacket _ShutDownPacket;
 		[global::ProtoBuf.ProtoMember(99008, IsRequired = false, Name="ShutDownPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.ShutDownPacket ShutDownPacket
@@ -523,7 +475,6 @@ namespace com.teldatia.game.protobuf
 			set { _ShutDownPacket = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.CheckFunctionStateRes _CheckFunctionStateRes;
 		[global::ProtoBuf.ProtoMember(99010, IsRequired = false, Name="CheckFunctionStateRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.CheckFunctionStateRes CheckFunctionStateRes
@@ -532,7 +483,6 @@ namespace com.teldatia.game.protobuf
 			set { _CheckFunctionStateRes = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.PacketValueErrorRes _PacketValueErrorRes;
 		[global::ProtoBuf.ProtoMember(99012, IsRequired = false, Name="PacketValueErrorRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.PacketValueErrorRes PacketValueErrorRes
@@ -545,7 +495,6 @@ namespace com.teldatia.game.protobuf
 		/// SysCmd and SysCmdRes take 99013 and 99014. From here to the end of the class, every
 		/// packet/Res pair follows the odd/even pattern.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.SysCmd _SysCmd;
 		[global::ProtoBuf.ProtoMember(99013, IsRequired = false, Name="SysCmd", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.SysCmd SysCmd
@@ -554,7 +503,6 @@ namespace com.teldatia.game.protobuf
 			set { _SysCmd = value; }
 		}
 
-		private global::com.teldatia.game.protobuf.SysCmdRes _SysCmdRes;
 		[global::ProtoBuf.ProtoMember(99014, IsRequired = false, Name="SysCmdRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.SysCmdRes SysCmdRes
@@ -568,7 +516,6 @@ namespace com.teldatia.game.protobuf
 		/// or older clients would no longer be able to send this request in a form the receiver
 		/// still recognizes.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.VersionControlServerPacket _VersionControlServerPacket;
 		[global::ProtoBuf.ProtoMember(99015, IsRequired = false, Name="VersionControlServerPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.VersionControlServerPacket VersionControlServerPacket
@@ -577,7 +524,6 @@ namespace com.teldatia.game.protobuf
 			set { _VersionControlServerPacket = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.VersionControlServerRes _VersionControlServerRes;
 		[global::ProtoBuf.ProtoMember(99016, IsRequired = false, Name="VersionControlServerRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.VersionControlServerRes VersionControlServerRes
@@ -590,7 +536,6 @@ namespace com.teldatia.game.protobuf
 		/// The AndroidSignCheck pair takes 99017 and 99018. As with the other slots, the Res is
 		/// null until the reply that fills it has been received.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.AndroidSignCheckPacket _AndroidSignCheckPacket;
 		[global::ProtoBuf.ProtoMember(99017, IsRequired = false, Name="AndroidSignCheckPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.AndroidSignCheckPacket AndroidSignCheckPacket
@@ -599,7 +544,6 @@ namespace com.teldatia.game.protobuf
 			set { _AndroidSignCheckPacket = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.AndroidSignCheckRes _AndroidSignCheckRes;
 		[global::ProtoBuf.ProtoMember(99018, IsRequired = false, Name="AndroidSignCheckRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.AndroidSignCheckRes AndroidSignCheckRes
@@ -608,7 +552,6 @@ namespace com.teldatia.game.protobuf
 			set { _AndroidSignCheckRes = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.DebugCheckPlayerDataPacket _DebugCheckPlayerDataPacket;
 		[global::ProtoBuf.ProtoMember(99019, IsRequired = false, Name="DebugCheckPlayerDataPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.DebugCheckPlayerDataPacket DebugCheckPlayerDataPacket
@@ -617,7 +560,6 @@ namespace com.teldatia.game.protobuf
 			set { _DebugCheckPlayerDataPacket = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.DebugCheckPlayerDataRes _DebugCheckPlayerDataRes;
 		[global::ProtoBuf.ProtoMember(99020, IsRequired = false, Name="DebugCheckPlayerDataRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.DebugCheckPlayerDataRes DebugCheckPlayerDataRes
@@ -630,7 +572,6 @@ namespace com.teldatia.game.protobuf
 		/// KeepAliveRequest uses 99021 and 99022. This is distinct from the single KeepAlivePacket
 		/// slot at 97003.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.KeepAliveRequestPacket _KeepAliveRequestPacket;
 		[global::ProtoBuf.ProtoMember(99021, IsRequired = false, Name="KeepAliveRequestPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.KeepAliveRequestPacket KeepAliveRequestPacket
@@ -639,7 +580,6 @@ namespace com.teldatia.game.protobuf
 			set { _KeepAliveRequestPacket = value; }
 		}
 		
-		private global::com.teldatia.game.protobuf.KeepAliveRequestRes _KeepAliveRequestRes;
 		[global::ProtoBuf.ProtoMember(99022, IsRequired = false, Name="KeepAliveRequestRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.KeepAliveRequestRes KeepAliveRequestRes
@@ -653,7 +593,6 @@ namespace com.teldatia.game.protobuf
 		/// this part of the class. A new slot placed after them needs a number that no other
 		/// partial of RootPacket already uses.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.SyncDataPacket _SyncDataPacket;
 		[global::ProtoBuf.ProtoMember(99023, IsRequired = false, Name="SyncDataPacket", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.SyncDataPacket SyncDataPacket
@@ -667,7 +606,6 @@ namespace com.teldatia.game.protobuf
 		/// is changed while the number is kept, existing peers will decode the old layout into the
 		/// new type.
 		/// </summary>
-		private global::com.teldatia.game.protobuf.SyncDataRes _SyncDataRes;
 		[global::ProtoBuf.ProtoMember(99024, IsRequired = false, Name="SyncDataRes", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue(null)]
 		public global::com.teldatia.game.protobuf.SyncDataRes SyncDataRes
