@@ -131,12 +131,12 @@ public class TeldatiaTcpClient
                 TeldatiaThread.Start(OnConnectResult_CallBack(false, checkMsg));
 
             }
-            if (iPort <= 0)
+            else if (iPort <= 0)
             {
                 checkMsg = typeof(TeldatiaTcpClient).ToString() + "：PORT 號錯誤";
                 TeldatiaThread.Start(OnConnectResult_CallBack(false, checkMsg));
             }
-            if (m_TcpClient != null)
+            else if (m_TcpClient != null)
             {
                 checkMsg = typeof(TeldatiaTcpClient).ToString() + "：上一個connectioning操做，尚未完成... .. .";
                 TeldatiaThread.Start(OnConnectResult_CallBack(false, checkMsg));
@@ -438,14 +438,11 @@ public class TeldatiaTcpClient
             }
             m_sslStream = null;
         }
-        else
+        if (m_TcpClient != null)
         {
-            if (m_TcpClient != null)
-            {
-                m_TcpClient.Close();
-            }
-            m_TcpClient = null;
+            m_TcpClient.Close();
         }
+        m_TcpClient = null;
     }
 
     public void CloseSocket(bool iSelefCloseSocket = false)
