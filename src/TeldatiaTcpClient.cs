@@ -301,7 +301,8 @@ public class TeldatiaTcpClient
             }
             catch (System.InvalidOperationException pbbe)
             {
-
+                // ObjectDisposedException is one too: the game closing the socket mid-read lands here.
+                if (!m_selfDisconnectStatus)
                 TeldatiaThread.Start(OnDisconnectProcess("Proto Bufer Exception ： " + pbbe.ToString()));
                 CloseSocket(false);
                 break;
