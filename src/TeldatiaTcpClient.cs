@@ -303,7 +303,9 @@ public class TeldatiaTcpClient
             {
                 // ObjectDisposedException is one too: the game closing the socket mid-read lands here.
                 if (!m_selfDisconnectStatus)
-                TeldatiaThread.Start(OnDisconnectProcess("Proto Bufer Exception ： " + pbbe.ToString()));
+                {
+                    TeldatiaThread.Start(OnDisconnectProcess("Proto Bufer Exception ： " + pbbe.ToString()));
+                }
                 CloseSocket(false);
                 break;
             }
