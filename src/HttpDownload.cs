@@ -28,13 +28,13 @@ public class HttpDownload
 
 		Url = inURL;
 		Filename = inSaveFileName;
+		// Asked before the file is opened, so a failing HEAD request leaves no file handle open.
+		FileTotalBytes = GetLength(inURL);
 
 		// OpenOrCreate keeps any bytes already on disk, so their count becomes the resume point;
 		// with IsResume false the file was deleted first and this starts at zero.
 		fs = new FileStream(filePath, FileMode.OpenOrCreate, FileAccess.Write);
 		FileBytesReceived = fs.Length;
-
-		FileTotalBytes = GetLength(inURL);
 	}
 
 
@@ -43,8 +43,10 @@ public class HttpDownload
 	{
 		HttpWebRequest webRequestGetLength = WebRequest.Create(inURL) as HttpWebRequest;
 		webRequestGetLength.Method = "HEAD";
-		HttpWebResponse webResponseGetLength = webRequestGetLength.GetResponse() as HttpWebResponse;
-		return webResponseGetLength.ContentLength;
+		using (HttpWebResponse webResponseGetLength = webRequestGetLength.GetResponse() as HttpWebResponse)
+		{
+			return webResponseGetLength.ContentLength;
+		}
 	}
 
 
@@ -63,47 +65,79 @@ public class HttpDownload
 	{
 		_isStop = false;
 		_Thread = new Thread(delegate () {
-			if (FileBytesReceived < FileTotalBytes)
+			Stream responseStream = null;
+			try
 			{
-				// Writing continues after the existing bytes, and the range request below asks the
-				// server to start at that same offset.
-				fs.Seek(FileBytesReceived, SeekOrigin.Begin);
-				HttpWebRequest webRequest = WebRequest.Create(Url) as HttpWebRequest;
-
-				webRequest.AddRange((int)FileBytesReceived);
-
-				byte[] data = new byte[1024 * 80];
-
-				Stream responseStream = webRequest.GetResponse().GetResponseStream();
-
-				int size = responseStream.Read(data, 0, data.Length);
-
-				while (size > 0)
+				// A total of -1 means the server gave no length: the reply is read to its end.
+				if (FileTotalBytes < 0 || FileBytesReceived < FileTotalBytes)
 				{
-					// A stop request is checked before each write, so the file keeps only whole
-					// chunks and can be resumed later.
-					if (_isStop)
+					// Writing continues after the existing bytes, and the range request below asks the
+					// server to start at that same offset.
+					fs.Seek(FileBytesReceived, SeekOrigin.Begin);
+					HttpWebRequest webRequest = WebRequest.Create(Url) as HttpWebRequest;
+
+					webRequest.AddRange(FileBytesReceived);
+
+					byte[] data = new byte[1024 * 80];
+
+					HttpWebResponse webResponse = webRequest.GetResponse() as HttpWebResponse;
+					// A server that ignores the range sends the whole file, which is written again from
+					// the start.
+					if (webResponse.StatusCode != HttpStatusCode.PartialContent)
 					{
-						break;
+						fs.Seek(0, SeekOrigin.Begin);
+						FileBytesReceived = 0;
 					}
-					fs.Write(data, 0, size);
-					FileBytesReceived += size;
-					Progress = (float)FileBytesReceived / (float)FileTotalBytes;
-					size = responseStream.Read(data, 0, data.Length);
+					responseStream = webResponse.GetResponseStream();
+
+					int size = responseStream.Read(data, 0, data.Length);
+
+					while (size > 0)
+					{
+						// A stop request is checked before each write, so the file keeps only whole
+						// chunks and can be resumed later.
+						if (_isStop)
+						{
+							break;
+						}
+						fs.Write(data, 0, size);
+						FileBytesReceived += size;
+						if (FileTotalBytes > 0)
+						{
+							Progress = (float)FileBytesReceived / (float)FileTotalBytes;
+						}
+						size = responseStream.Read(data, 0, data.Length);
+					}
+					// Without a length, the end of the reply gives the total.
+					if (size <= 0 && FileTotalBytes < 0)
+					{
+						FileTotalBytes = FileBytesReceived;
+						Progress = 1.0f;
+					}
 				}
-				responseStream.Close();
-				responseStream.Dispose();
+				else {
+					Progress = 1.0f;
+				}
 			}
-			else {
-				Progress = 1.0f;
+			catch (Exception)
+			{
+				// A network error or a timeout ends the download as Close does: the whole chunks
+				// written stay for a resume, and IsDone stays false.
+			}
+			finally
+			{
+				if (responseStream != null)
+				{
+					responseStream.Close();
+					responseStream.Dispose();
+				}
+				fs.Close();
+				fs.Dispose();
 			}
 
-			fs.Close();
-			fs.Dispose();
-
-			// IsDone is set only when every byte has arrived, so a stopped download leaves it
-			// false.
-			if (Progress == 1.0f)
+			// IsDone is set only when every byte has arrived, so a stopped or failed download leaves
+			// it false.
+			if (FileTotalBytes >= 0 && FileBytesReceived >= FileTotalBytes)
 			{
 				IsDone = true;
 			}

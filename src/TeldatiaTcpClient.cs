@@ -100,9 +100,14 @@ public class TeldatiaTcpClient
     /// <param name="iOnNetErrorOrDisconnect">在連線中發生net error 或server端disconnect時,產生的callback (Action)</param>
     public void Connect(string iIp, int iPort, Action<bool, string> iConnectResult_CallBack, Action<com.teldatia.game.protobuf.RootPacket> iOnReceive_CallBack, Action iOnNetErrorOrDisconnect)
     {
-        m_isConnect = false;
-        m_OnDisconnectProcess_CallBack = iOnNetErrorOrDisconnect;
-        m_OnReceiveServerMsg_CallBack = iOnReceive_CallBack;
+        // A call made while connected is refused below: the live connection keeps its flag and its
+        // receive and disconnect callbacks, and only the refusal goes to this call's result callback.
+        if (!isConnect)
+        {
+            m_isConnect = false;
+            m_OnDisconnectProcess_CallBack = iOnNetErrorOrDisconnect;
+            m_OnReceiveServerMsg_CallBack = iOnReceive_CallBack;
+        }
         m_ConnectResult_CallBack = iConnectResult_CallBack;
 
         // With any callback missing, nothing is connected and no result callback is raised.
@@ -215,12 +220,21 @@ public class TeldatiaTcpClient
         {
             if (m_isUSE_SSL)
             {
-                // leaveInnerStreamOpen is true, so closing this stream leaves the TcpClient's
-                // stream to be closed separately.
-                m_sslStream = new System.Net.Security.SslStream(m_TcpClient.GetStream(), true, new System.Net.Security.RemoteCertificateValidationCallback(ValidateServerCertificate), null);
-                // The target host is the IP string, so any name check on the certificate is made
-                // against that address.
-                m_sslStream.AuthenticateAsClient(Ip);
+                try
+                {
+                    // leaveInnerStreamOpen is true, so closing this stream leaves the TcpClient's
+                    // stream to be closed separately.
+                    m_sslStream = new System.Net.Security.SslStream(m_TcpClient.GetStream(), true, new System.Net.Security.RemoteCertificateValidationCallback(ValidateServerCertificate), null);
+                    // The target host is the IP string, so any name check on the certificate is made
+                    // against that address.
+                    m_sslStream.AuthenticateAsClient(Ip);
+                }
+                catch (Exception e)
+                {
+                    TeldatiaThread.Start(OnConnectResult_CallBack(false, string.Format("Exception：{0}({1})", "SSL 驗證發生錯誤", e.ToString())));
+                    CloseSocket(false);
+                    return;
+                }
             }
             
             string checkMsg = "Connect 結果：" + isConnect.ToString() + " , ip:" + Ip + " ,port:" + Port;
@@ -236,7 +250,7 @@ public class TeldatiaTcpClient
             catch (Exception e)
             {
                 checkMsg = string.Format("Exception：{0}({1})", "建立Polling4Read Thread 發生錯誤", e.ToString());
-                TeldatiaThread.Start(OnConnectResult_CallBack(isConnect, checkMsg));
+                TeldatiaThread.Start(OnConnectResult_CallBack(false, checkMsg));
                 CloseSocket(false);
             }
             TeldatiaThread.Start(OnConnectResult_CallBack(isConnect, checkMsg));
@@ -249,8 +263,12 @@ public class TeldatiaTcpClient
     IEnumerator OnConnectResult_CallBack(bool iResult, string iMsg)
     {
         // This runs on the first step of the enumerator, not when it is created. A false result
-        // clears m_isConnect, which also ends the Polling4Read loop.
-        m_isConnect = iResult;
+        // clears m_isConnect, which also ends the Polling4Read loop; a refusal while the socket is
+        // connected leaves the live connection's flag as it is.
+        if (!isConnect)
+        {
+            m_isConnect = iResult;
+        }
         yield return null;
         if (m_ConnectResult_CallBack != null)
         {
@@ -360,7 +378,7 @@ public class TeldatiaTcpClient
             if (readCount <= const_bufferCount &&
                 readCount > 0)
             {
-                allMsg.AddRange(reads);
+                allMsg.AddRange(new ArraySegment<byte>(reads, 0, readCount));
             }
         }
         while (readCount == const_bufferCount);

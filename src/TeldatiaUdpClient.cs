@@ -182,7 +182,7 @@ public class TeldatiaUdpClient
             }
             catch (Exception ex) {
                 lvrResultMsg = string.Format("Exception：{0}({1})", "建立Polling4Read Thread 發生錯誤", ex.ToString());
-                TeldatiaThread.Start(OnConnectResult_CallBack(isConnect, lvrResultMsg));
+                TeldatiaThread.Start(OnConnectResult_CallBack(false, lvrResultMsg));
 
                 this.CloseSocket();
             }
@@ -245,8 +245,9 @@ public class TeldatiaUdpClient
 
     public void CloseSocket()
     {
-        ThreadAbort();
+        // The socket is closed first: called on the connect thread, ThreadAbort ends that thread.
         CloseConnect();
+        ThreadAbort();
     }
     #endregion
 }

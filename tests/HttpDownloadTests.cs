@@ -18,6 +18,10 @@ public class HttpDownloadTests : IDisposable
     readonly ConcurrentQueue<string> m_requests = new ConcurrentQueue<string>();
     /// <summary>When set, a GET sends its first 1000 bytes and waits for it before the rest.</summary>
     ManualResetEvent m_gate;
+    /// <summary>When set, a HEAD sends no length.</summary>
+    bool m_noLength;
+    /// <summary>When set, a GET fails with a server error.</summary>
+    bool m_failGet;
     readonly string m_url;
 
     public HttpDownloadTests()
@@ -44,7 +48,18 @@ public class HttpDownloadTests : IDisposable
                 int from = range == null ? 0 : int.Parse(range.Substring("bytes=".Length).TrimEnd('-'));
                 if (context.Request.HttpMethod == "HEAD")
                 {
-                    context.Response.ContentLength64 = Served.Length;
+                    if (m_noLength)
+                    {
+                        context.Response.SendChunked = true;
+                    }
+                    else
+                    {
+                        context.Response.ContentLength64 = Served.Length;
+                    }
+                }
+                else if (m_failGet)
+                {
+                    context.Response.StatusCode = 500;
                 }
                 else
                 {
@@ -107,6 +122,28 @@ public class HttpDownloadTests : IDisposable
 
         AssertDone(download);
         Assert.Equal(Served, File.ReadAllBytes(FilePath));
+    }
+
+    [Fact]
+    public void DownloadWithoutALengthIsReadToTheEnd()
+    {
+        m_noLength = true;
+        var download = new HttpDownload(m_url, m_folder, "file.bin");
+        download.DownloadFile();
+
+        AssertDone(download);
+        Assert.Equal(Served, File.ReadAllBytes(FilePath));
+    }
+
+    [Fact]
+    public void FailedGetClosesTheFileAndIsNotDone()
+    {
+        m_failGet = true;
+        var download = new HttpDownload(m_url, m_folder, "file.bin");
+        download.DownloadFile();
+
+        Assert.True(SpinWait.SpinUntil(() => CanOpenAlone(FilePath), Wait));
+        Assert.False(download.IsDone);
     }
 
     [Fact]

@@ -81,9 +81,14 @@ public class TcpClientTests
         TcpListener listener = Listen();
         var calls = new Calls();
         var client = new TeldatiaTcpClient();
+        var again = new Calls();
         using (TcpClient peer = Accept(listener, client, calls))
         {
             Assert.True(calls.NextResult().Item1);
+            // A second Connect while connected is refused to its caller; the live connection keeps
+            // its flag and callbacks.
+            again.Connect(client, "127.0.0.1", PortOf(listener));
+            Assert.False(again.NextResult().Item1);
             client.SendPacket(new RootPacket { packetID = 1, LoginPacket = new LoginPacket { accountID = 42, clientVersion = "1.0" } });
             client.SendPacket(new RootPacket { packetID = 2 });
             Echo(peer.GetStream(), 2);
@@ -97,6 +102,8 @@ public class TcpClientTests
 
         Assert.True(calls.Disconnected.Wait(Wait));
         Assert.True(SpinWait.SpinUntil(() => !client.isConnect, Wait));
+        Assert.Empty(again.Packets);
+        Assert.False(again.Disconnected.IsSet);
         listener.Stop();
     }
 
@@ -172,6 +179,19 @@ public class TcpClientTests
             Assert.False(client.isConnect);
             AssertEndOfStream(peer.GetStream());
         }
+        listener.Stop();
+    }
+
+    [Fact]
+    public void FailedTlsHandshakeReportsFalseAndClosesTheClient()
+    {
+        TcpListener listener = Listen();
+        var calls = new Calls();
+        var client = new TeldatiaTcpClient(true);
+        Accept(listener, client, calls).Close();
+
+        Assert.False(calls.NextResult().Item1);
+        Assert.True(SpinWait.SpinUntil(() => !client.isConnect, Wait));
         listener.Stop();
     }
 }

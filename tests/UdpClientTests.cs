@@ -50,12 +50,22 @@ public class UdpClientTests
         var noDisconnectCallback = new TeldatiaUdpClient();
         int noDisconnectCallbackResults = 0;
         noDisconnectCallback.Connect("127.0.0.1", 9, (ok, msg) => Interlocked.Increment(ref noDisconnectCallbackResults), null);
+        var outOfRange = new TeldatiaUdpClient();
+        BlockingCollection<Tuple<bool, string>> outOfRangeResults = Connect(outOfRange, "127.0.0.1", 70000);
 
+        // Long enough for the one retry that a failed connect makes.
         Thread.Sleep(1500);
 
         Assert.False(Assert.Single(byNameResults).Item1);
         Assert.False(Assert.Single(portZeroResults).Item1);
         Assert.False(byName.isConnect || portZero.isConnect || noDisconnectCallback.isConnect);
         Assert.Equal(0, noDisconnectCallbackResults);
+
+        // Once its connect attempts have failed, the client takes a new Connect.
+        Assert.False(Assert.Single(outOfRangeResults).Item1);
+        Tuple<bool, string> result;
+        Assert.True(Connect(outOfRange, "127.0.0.1", 9).TryTake(out result, Wait));
+        Assert.True(result.Item1);
+        outOfRange.CloseSocket();
     }
 }
