@@ -456,16 +456,13 @@ namespace com.teldatia.game.protobuf
         }
 
         /// <summary>
-        /// From here the tags are written in hexadecimal, but they are still plain integers on the
-        /// wire. 0x5209 is 21001, so this group runs from 21001 (0x5209) to 21038 (0x522E).
-        /// Converting a tag between hex and decimal form changes nothing, as long as the value
-        /// stays the same.
+        /// The alliance group runs from 21001 to 21038.
         /// </summary>
 
         /// <summary>
-        /// 0x5209 = 21001 is the create request. Its response is 0x520A = 21002.
+        /// 21001 is the create request. Its response is 21002.
         /// </summary>
-        [ProtoMember(0x5209, IsRequired = false, Name = "CreateAlliancePacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21001, IsRequired = false, Name = "CreateAlliancePacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public CreateAlliancePacket CreateAlliancePacket
         {
             get
@@ -479,7 +476,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x520A, IsRequired = false, Name = "CreateAllianceRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21002, IsRequired = false, Name = "CreateAllianceRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public CreateAllianceRes CreateAllianceRes
         {
             get
@@ -494,9 +491,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x520B = 21003 is the list request. Its response is 0x520C = 21004.
+        /// 21003 is the list request. Its response is 21004.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x520B, IsRequired = false, Name = "AllianceListPacket", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21003, IsRequired = false, Name = "AllianceListPacket", DataFormat = DataFormat.Default)]
         public AllianceListPacket AllianceListPacket
         {
             get
@@ -510,7 +507,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x520C, IsRequired = false, Name = "AllianceListRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21004, IsRequired = false, Name = "AllianceListRes", DataFormat = DataFormat.Default)]
         public AllianceListRes AllianceListRes
         {
             get
@@ -525,9 +522,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x520D = 21005 is the operation request. Its response is 0x520E = 21006.
+        /// 21005 is the operation request. Its response is 21006.
         /// </summary>
-        [ProtoMember(0x520D, IsRequired = false, Name = "AllianceOperationPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21005, IsRequired = false, Name = "AllianceOperationPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceOperationPacket AllianceOperationPacket
         {
             get
@@ -541,7 +538,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x520E, IsRequired = false, Name = "AllianceOperationRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21006, IsRequired = false, Name = "AllianceOperationRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceOperationRes AllianceOperationRes
         {
             get
@@ -556,9 +553,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x520F = 21007 is the enter request. Its response is 0x5210 = 21008.
+        /// 21007 is the enter request. Its response is 21008.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x520F, IsRequired = false, Name = "EnterAlliancePacket", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21007, IsRequired = false, Name = "EnterAlliancePacket", DataFormat = DataFormat.Default)]
         public EnterAlliancePacket EnterAlliancePacket
         {
             get
@@ -572,7 +569,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x5210, IsRequired = false, Name = "EnterAllianceRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21008, IsRequired = false, Name = "EnterAllianceRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public EnterAllianceRes EnterAllianceRes
         {
             get
@@ -587,9 +584,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5211 = 21009 is the home request. Its response is 0x5212 = 21010.
+        /// 21009 is the home request. Its response is 21010.
         /// </summary>
-        [ProtoMember(0x5211, IsRequired = false, Name = "AllianceHomePacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21009, IsRequired = false, Name = "AllianceHomePacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceHomePacket AllianceHomePacket
         {
             get
@@ -603,7 +600,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x5212, IsRequired = false, Name = "AllianceHomeRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21010, IsRequired = false, Name = "AllianceHomeRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceHomeRes AllianceHomeRes
         {
             get
@@ -618,9 +615,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5213 = 21011 is the edit request. Its response is 0x5214 = 21012.
+        /// 21011 is the edit request. Its response is 21012.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x5213, IsRequired = false, Name = "AllianceEditPacket", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21011, IsRequired = false, Name = "AllianceEditPacket", DataFormat = DataFormat.Default)]
         public AllianceEditPacket AllianceEditPacket
         {
             get
@@ -634,7 +631,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x5214, IsRequired = false, Name = "AllianceEditRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21012, IsRequired = false, Name = "AllianceEditRes", DataFormat = DataFormat.Default)]
         public AllianceEditRes AllianceEditRes
         {
             get
@@ -649,9 +646,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5215 = 21013 is the member-list request. Its response is 0x5216 = 21014.
+        /// 21013 is the member-list request. Its response is 21014.
         /// </summary>
-        [ProtoMember(0x5215, IsRequired = false, Name = "MemberListPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21013, IsRequired = false, Name = "MemberListPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public MemberListPacket MemberListPacket
         {
             get
@@ -665,7 +662,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x5216, IsRequired = false, Name = "MemberListRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21014, IsRequired = false, Name = "MemberListRes", DataFormat = DataFormat.Default)]
         public MemberListRes MemberListRes
         {
             get
@@ -680,9 +677,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5217 = 21015 is the log request. Its response is 0x5218 = 21016.
+        /// 21015 is the log request. Its response is 21016.
         /// </summary>
-        [ProtoMember(0x5217, IsRequired = false, Name = "AllianceLogPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21015, IsRequired = false, Name = "AllianceLogPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceLogPacket AllianceLogPacket
         {
             get
@@ -696,7 +693,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x5218, IsRequired = false, Name = "AllianceLogRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21016, IsRequired = false, Name = "AllianceLogRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceLogRes AllianceLogRes
         {
             get
@@ -711,9 +708,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5219 = 21017 is the donation request. Its response is 0x521A = 21018.
+        /// 21017 is the donation request. Its response is 21018.
         /// </summary>
-        [ProtoMember(0x5219, IsRequired = false, Name = "DonatePacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21017, IsRequired = false, Name = "DonatePacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public DonatePacket DonatePacket
         {
             get
@@ -727,7 +724,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x521A, IsRequired = false, Name = "DonateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21018, IsRequired = false, Name = "DonateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public DonateRes DonateRes
         {
             get
@@ -742,9 +739,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x521B = 21019 is the apply-setting request. Its response is 0x521C = 21020.
+        /// 21019 is the apply-setting request. Its response is 21020.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x521B, IsRequired = false, Name = "ApplySettingPacket", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21019, IsRequired = false, Name = "ApplySettingPacket", DataFormat = DataFormat.Default)]
         public ApplySettingPacket ApplySettingPacket
         {
             get
@@ -758,7 +755,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x521C, IsRequired = false, Name = "ApplySettingRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21020, IsRequired = false, Name = "ApplySettingRes", DataFormat = DataFormat.Default)]
         public ApplySettingRes ApplySettingRes
         {
             get
@@ -773,9 +770,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x521D = 21021 is the reject-all request. Its response is 0x521E = 21022.
+        /// 21021 is the reject-all request. Its response is 21022.
         /// </summary>
-        [ProtoMember(0x521D, IsRequired = false, Name = "AllRejectPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21021, IsRequired = false, Name = "AllRejectPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllRejectPacket AllRejectPacket
         {
             get
@@ -789,7 +786,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x521E, IsRequired = false, Name = "AllRejectRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21022, IsRequired = false, Name = "AllRejectRes", DataFormat = DataFormat.Default)]
         public AllRejectRes AllRejectRes
         {
             get
@@ -804,9 +801,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x521F = 21023 is the member-edit request. Its response is 0x5220 = 21024.
+        /// 21023 is the member-edit request. Its response is 21024.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x521F, IsRequired = false, Name = "MemberEditPacket", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21023, IsRequired = false, Name = "MemberEditPacket", DataFormat = DataFormat.Default)]
         public MemberEditPacket MemberEditPacket
         {
             get
@@ -820,7 +817,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x5220, IsRequired = false, Name = "MemberEditRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21024, IsRequired = false, Name = "MemberEditRes", DataFormat = DataFormat.Default)]
         public MemberEditRes MemberEditRes
         {
             get
@@ -835,10 +832,10 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5221 = 21025 is the request carrying alliance data to other systems. Its response is
-        /// 0x5222 = 21026.
+        /// 21025 is the request carrying alliance data to other systems. Its response is
+        /// 21026.
         /// </summary>
-        [ProtoMember(0x5221, IsRequired = false, Name = "AllianceDataToOtherSysPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21025, IsRequired = false, Name = "AllianceDataToOtherSysPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AllianceDataToOtherSysPacket AllianceDataToOtherSysPacket
         {
             get
@@ -852,7 +849,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x5222, IsRequired = false, Name = "AllianceDataToOtherSysRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21026, IsRequired = false, Name = "AllianceDataToOtherSysRes", DataFormat = DataFormat.Default)]
         public AllianceDataToOtherSysRes AllianceDataToOtherSysRes
         {
             get
@@ -867,16 +864,16 @@ namespace com.teldatia.game.protobuf
 
         /// <summary>
         /// The type and property are named AlliacneBoxPacket, and the Name string uses the same
-        /// spelling. The wire tag 0x5223 = 21027 is what identifies the slot in binary form.
+        /// spelling. The wire tag 21027 is what identifies the slot in binary form.
         /// Renaming the type therefore means changing every reference to it, while encoded packets
         /// stay the same.
         /// </summary>
 
         /// <summary>
-        /// 0x5223 = 21027 pairs with the response at 0x5224 = 21028, which is spelled
+        /// 21027 pairs with the response at 21028, which is spelled
         /// AllianceBoxRes.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x5223, IsRequired = false, Name = "AlliacneBoxPacket", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21027, IsRequired = false, Name = "AlliacneBoxPacket", DataFormat = DataFormat.Default)]
         public AlliacneBoxPacket AlliacneBoxPacket
         {
             get
@@ -890,7 +887,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x5224, IsRequired = false, Name = "AllianceBoxRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21028, IsRequired = false, Name = "AllianceBoxRes", DataFormat = DataFormat.Default)]
         public AllianceBoxRes AllianceBoxRes
         {
             get
@@ -905,9 +902,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5225 = 21029 is the box-receive request. Its response is 0x5226 = 21030.
+        /// 21029 is the box-receive request. Its response is 21030.
         /// </summary>
-        [ProtoMember(0x5225, IsRequired = false, Name = "ReceiveBoxPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21029, IsRequired = false, Name = "ReceiveBoxPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ReceiveBoxPacket ReceiveBoxPacket
         {
             get
@@ -921,7 +918,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x5226, IsRequired = false, Name = "ReceiveBoxRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21030, IsRequired = false, Name = "ReceiveBoxRes", DataFormat = DataFormat.Default)]
         public ReceiveBoxRes ReceiveBoxRes
         {
             get
@@ -936,9 +933,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5227 = 21031 is the pit request. Its response is 0x5228 = 21032.
+        /// 21031 is the pit request. Its response is 21032.
         /// </summary>
-        [ProtoMember(0x5227, IsRequired = false, Name = "AlliancePitPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21031, IsRequired = false, Name = "AlliancePitPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public AlliancePitPacket AlliancePitPacket
         {
             get
@@ -952,7 +949,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x5228, IsRequired = false, Name = "AlliancePitRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21032, IsRequired = false, Name = "AlliancePitRes", DataFormat = DataFormat.Default)]
         public AlliancePitRes AlliancePitRes
         {
             get
@@ -967,9 +964,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x5229 = 21033 is the pit-edit request. Its response is 0x522A = 21034.
+        /// 21033 is the pit-edit request. Its response is 21034.
         /// </summary>
-        [ProtoMember(0x5229, IsRequired = false, Name = "PitEditPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21033, IsRequired = false, Name = "PitEditPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public PitEditPacket PitEditPacket
         {
             get
@@ -983,7 +980,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x522A, IsRequired = false, Name = "PitEditRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21034, IsRequired = false, Name = "PitEditRes", DataFormat = DataFormat.Default)]
         public PitEditRes PitEditRes
         {
             get
@@ -998,9 +995,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x522B = 21035 is the pit-invite request. Its response is 0x522C = 21036.
+        /// 21035 is the pit-invite request. Its response is 21036.
         /// </summary>
-        [ProtoMember(0x522B, IsRequired = false, Name = "PitInvitePacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21035, IsRequired = false, Name = "PitInvitePacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public PitInvitePacket PitInvitePacket
         {
             get
@@ -1014,7 +1011,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x522C, IsRequired = false, Name = "PitInviteRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(21036, IsRequired = false, Name = "PitInviteRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public PitInviteRes PitInviteRes
         {
             get
@@ -1029,10 +1026,10 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x522D = 21037 is the send-box request. Its response is 0x522E = 21038, the last tag in
+        /// 21037 is the send-box request. Its response is 21038, the last tag in
         /// this group.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x522D, IsRequired = false, Name = "SendBoxPacket", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21037, IsRequired = false, Name = "SendBoxPacket", DataFormat = DataFormat.Default)]
         public SendBoxPacket SendBoxPacket
         {
             get
@@ -1046,7 +1043,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x522E, IsRequired = false, Name = "SendBoxRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(21038, IsRequired = false, Name = "SendBoxRes", DataFormat = DataFormat.Default)]
         public SendBoxRes SendBoxRes
         {
             get
@@ -1060,14 +1057,14 @@ namespace com.teldatia.game.protobuf
         }
 
         /// <summary>
-        /// The world-boss group starts at 0x55F1, which is 22001 in decimal. It keeps the
-        /// odd-request, even-response steps up to 0x55FF = 22015.
+        /// The world-boss group starts at 22001. It keeps the odd-request, even-response steps up
+        /// to 22015.
         /// </summary>
 
         /// <summary>
-        /// 0x55F1 = 22001 is the state request. Its response is 0x55F2 = 22002.
+        /// 22001 is the state request. Its response is 22002.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x55F1, IsRequired = false, Name = "GetWorldBossState", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(22001, IsRequired = false, Name = "GetWorldBossState", DataFormat = DataFormat.Default)]
         public GetWorldBossState GetWorldBossState
         {
             get
@@ -1081,7 +1078,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x55F2, IsRequired = false, Name = "GetWorldBossStateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22002, IsRequired = false, Name = "GetWorldBossStateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public GetWorldBossStateRes GetWorldBossStateRes
         {
             get
@@ -1096,9 +1093,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x55F3 = 22003 is the invited-list request. Its response is 0x55F4 = 22004.
+        /// 22003 is the invited-list request. Its response is 22004.
         /// </summary>
-        [ProtoMember(0x55F3, IsRequired = false, Name = "InvitedList", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22003, IsRequired = false, Name = "InvitedList", DataFormat = DataFormat.Default), DefaultValue(null)]
         public InvitedList InvitedList
         {
             get
@@ -1112,7 +1109,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x55F4, IsRequired = false, Name = "InvitedListRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22004, IsRequired = false, Name = "InvitedListRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public InvitedListRes InvitedListRes
         {
             get
@@ -1127,9 +1124,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x55F5 = 22005 is the reward-state request. Its response is 0x55F6 = 22006.
+        /// 22005 is the reward-state request. Its response is 22006.
         /// </summary>
-        [ProtoMember(0x55F5, IsRequired = false, Name = "WorldBossRewardState", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22005, IsRequired = false, Name = "WorldBossRewardState", DataFormat = DataFormat.Default), DefaultValue(null)]
         public WorldBossRewardState WorldBossRewardState
         {
             get
@@ -1143,7 +1140,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x55F6, IsRequired = false, Name = "WorldBossRewardStateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22006, IsRequired = false, Name = "WorldBossRewardStateRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public WorldBossRewardStateRes WorldBossRewardStateRes
         {
             get
@@ -1158,9 +1155,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x55F7 = 22007 is the reward-receive request. Its response is 0x55F8 = 22008.
+        /// 22007 is the reward-receive request. Its response is 22008.
         /// </summary>
-        [ProtoMember(0x55F7, IsRequired = false, Name = "ReceiveWorldBossReward", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22007, IsRequired = false, Name = "ReceiveWorldBossReward", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ReceiveWorldBossReward ReceiveWorldBossReward
         {
             get
@@ -1174,7 +1171,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x55F8, IsRequired = false, Name = "ReceiveWorldBossRewardRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22008, IsRequired = false, Name = "ReceiveWorldBossRewardRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ReceiveWorldBossRewardRes ReceiveWorldBossRewardRes
         {
             get
@@ -1194,9 +1191,9 @@ namespace com.teldatia.game.protobuf
         /// </summary>
 
         /// <summary>
-        /// 0x55F9 = 22009 is the challenge request. Its response is 0x55FA = 22010.
+        /// 22009 is the challenge request. Its response is 22010.
         /// </summary>
-        [ProtoMember(0x55F9, IsRequired = false, Name = "ChallegneRequest", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22009, IsRequired = false, Name = "ChallegneRequest", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ChallegneRequest ChallegneRequest
         {
             get
@@ -1210,7 +1207,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [ProtoMember(0x55FA, IsRequired = false, Name = "ChallegneRequestRes", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22010, IsRequired = false, Name = "ChallegneRequestRes", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ChallegneRequestRes ChallegneRequestRes
         {
             get
@@ -1225,9 +1222,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x55FB = 22011 reports the challenge result. Its response is 0x55FC = 22012.
+        /// 22011 reports the challenge result. Its response is 22012.
         /// </summary>
-        [ProtoMember(0x55FB, IsRequired = false, Name = "ChallegneResult", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22011, IsRequired = false, Name = "ChallegneResult", DataFormat = DataFormat.Default), DefaultValue(null)]
         public ChallegneResult ChallegneResult
         {
             get
@@ -1241,7 +1238,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x55FC, IsRequired = false, Name = "ChallegneResultRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(22012, IsRequired = false, Name = "ChallegneResultRes", DataFormat = DataFormat.Default)]
         public ChallegneResultRes ChallegneResultRes
         {
             get
@@ -1256,9 +1253,9 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x55FD = 22013 is the friend battle-data request. Its response is 0x55FE = 22014.
+        /// 22013 is the friend battle-data request. Its response is 22014.
         /// </summary>
-        [DefaultValue(null), ProtoMember(0x55FD, IsRequired = false, Name = "BattleFriendDataPacket", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(22013, IsRequired = false, Name = "BattleFriendDataPacket", DataFormat = DataFormat.Default)]
         public BattleFriendDataPacket BattleFriendDataPacket
         {
             get
@@ -1272,7 +1269,7 @@ namespace com.teldatia.game.protobuf
         }
 
 
-        [DefaultValue(null), ProtoMember(0x55FE, IsRequired = false, Name = "BattleFriendDataRes", DataFormat = DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(22014, IsRequired = false, Name = "BattleFriendDataRes", DataFormat = DataFormat.Default)]
         public BattleFriendDataRes BattleFriendDataRes
         {
             get
@@ -1287,10 +1284,10 @@ namespace com.teldatia.game.protobuf
 
 
         /// <summary>
-        /// 0x55FF = 22015 is the highest tag in this file. A new slot needs a number not already
+        /// 22015 is the highest tag in this file. A new slot needs a number not already
         /// used here or in other parts of RootPacket.
         /// </summary>
-        [ProtoMember(0x55FF, IsRequired = false, Name = "SendWorldBossBuffPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
+        [ProtoMember(22015, IsRequired = false, Name = "SendWorldBossBuffPacket", DataFormat = DataFormat.Default), DefaultValue(null)]
         public SendWorldBossBuffPacket SendWorldBossBuffPacket
         {
             get
