@@ -104,7 +104,7 @@ public class HttpDownload
 						FileBytesReceived += size;
 						if (FileTotalBytes > 0)
 						{
-							Progress = (float)FileBytesReceived / (float)FileTotalBytes;
+							Progress = (float)FileBytesReceived / FileTotalBytes;
 						}
 						size = responseStream.Read(data, 0, data.Length);
 					}

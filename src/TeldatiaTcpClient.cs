@@ -201,7 +201,7 @@ public class TeldatiaTcpClient
                 {
                     // Integer division gives whole seconds only: 1000 / 1000 = 1, and any interval
                     // under 1000 ms would print 0.
-                    UnityEngine.Debug.Log(((int)(RETRY_COUNT_INTERVAL / 1000)).ToString() + "秒後重新嘗試連線"); //RETRY_COUNT_INTERVAL 以milisecond為單位，但debug.log以秒為單位
+                    UnityEngine.Debug.Log((RETRY_COUNT_INTERVAL / 1000).ToString() + "秒後重新嘗試連線"); //RETRY_COUNT_INTERVAL 以milisecond為單位，但debug.log以秒為單位
                     Thread.Sleep(RETRY_COUNT_INTERVAL); //milisecond
                 }
                 else
